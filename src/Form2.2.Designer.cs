@@ -57,7 +57,7 @@ namespace 双层PDFmaker
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = this.Button11_Click_1;
+				EventHandler value2 = this.Button11_Click;
 				Button button = _Button11;
 				if (button != null)
 				{

@@ -1,10 +1,17 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Acrobat;
+using Docnet.Core;
+using Docnet.Core.Converters;
+using Docnet.Core.Models;
+using Docnet.Core.Readers;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using 双层PDFmaker.My;
@@ -350,7 +357,7 @@ namespace 双层PDFmaker
         {
             String aVDoc = "C:\\Users\\Administrator\\Desktop\\新建文件夹\\2222.pdf";
             String imagepath = "C:\\Users\\Administrator\\Desktop\\新建文件夹\\3333.png";
-            AcroApp acroApp = default;
+            AcroApp acroApp = (AcroApp)Interaction.CreateObject("AcroExch.App", "");
             CAcroPDDoc cAcroPDDoc = (CAcroPDDoc)Interaction.CreateObject("AcroExch.PDDoc", "");
             cAcroPDDoc.Open(aVDoc);
             cAcroPDDoc.GetNumPages();
@@ -515,6 +522,88 @@ namespace 双层PDFmaker
             GroupBox5.Visible = false;
         }
 
+        private void Button20_Click_1(Object sender, EventArgs e)
+        {
+            GroupBoxWpic.Visible = false;
+        }
+
+        private void Form2_Load(Object sender, EventArgs e)
+        {
+            // Each switch comes back as its handler saved it: "True" or "False" under sec1.
+            CheckOcrflag.Checked = Operators.CompareString(Module1.GetStrFromINI("sec1", "Ocrflag", "", Module1.inifile), "True", false) == 0;
+            CheckWaterT.Checked = Operators.CompareString(Module1.GetStrFromINI("sec1", "WaterT", "", Module1.inifile), "True", false) == 0;
+            CheckWaterP.Checked = Operators.CompareString(Module1.GetStrFromINI("sec1", "WaterP", "", Module1.inifile), "True", false) == 0;
+            CheckBoxFullscreen.Checked = Operators.CompareString(Module1.GetStrFromINI("sec1", "Fullscreen", "", Module1.inifile), "True", false) == 0;
+            String text = Module1.GetStrFromINI("sec1", "ComboBox10_SelectedIndex", "", Module1.inifile);
+            if (Operators.CompareString(text, "", false) != 0)
+            {
+                ComboBox10.SelectedIndex = checked((Int32)Math.Round(Conversion.Val(text)));
+            }
+            String fwidth = Module1.GetStrFromINI("sec1", "fwidth", "", Module1.inifile);
+            String fheight = Module1.GetStrFromINI("sec1", "fheight", "", Module1.inifile);
+            if (Operators.CompareString(fwidth, "", false) != 0 && Operators.CompareString(fheight, "", false) != 0)
+            {
+                Size = new Size(checked((Int32)Math.Round(Conversion.Val(fwidth))), checked((Int32)Math.Round(Conversion.Val(fheight))));
+            }
+            CheckBox1.Checked = MySettingsProperty.Settings.formatdoc;
+            if (Operators.CompareString(Module1.GetStrFromINI("sec1", "WPSMode", "", Module1.inifile), "True", false) == 0)
+            {
+                Module1.DOCapplication = "KWPS.Application";
+            }
+            // The machine code: the volume serial number when the program runs from a removable
+            // drive, otherwise a code derived from the physical memory size.
+            String root = Path.GetPathRoot(Application.StartupPath);
+            udiskflag = new DriveInfo(root).DriveType == DriveType.Removable;
+            if (udiskflag)
+            {
+                String volumeName = Strings.Space(256);
+                String fileSystemName = Strings.Space(256);
+                Int64 serial = 0;
+                GetVolumeInformation(ref root, ref volumeName, 256, ref serial, 0, 0, ref fileSystemName, 256);
+                TextBox6.Text = Conversion.Hex(serial);
+            }
+            else
+            {
+                TextBox6.Text = Conversion.Hex(checked(Module1.pcMemoryB * 3L + 7919L));
+            }
+            // The registration that Button15 stored stands only for this machine's code.
+            Boolean registered;
+            if (udiskflag)
+            {
+                String ure1 = Module1.GetStrFromINI("sec3", "ure1", "", Module1.inifile);
+                registered = Operators.CompareString(Module1.GetStrFromINI("sec3", "uflh1", "", Module1.inifile), Module1.EncryptDes(ure1, "g9fs4456", "696ss548"), false) == 0 && Strings.InStr(ure1, Uencry(TextBox6.Text), CompareMethod.Binary) > 0;
+            }
+            else
+            {
+                String pre1 = Module1.GetStrFromINI("sec3", "pre1", "", Module1.inifile);
+                registered = Operators.CompareString(Module1.GetStrFromINI("sec3", "pflg1", "", Module1.inifile), "1", false) == 0 && Operators.CompareString(Module1.GetStrFromINI("sec3", "pmb1", "", Module1.inifile), Conversions.ToString(Module1.pcMemoryB), false) == 0 && Operators.CompareString(Module1.GetStrFromINI("sec3", "pflh1", "", Module1.inifile), Module1.EncryptDes(pre1, "g9825556", "69697218"), false) == 0 && Strings.InStr(pre1, Pencry(TextBox6.Text), CompareMethod.Binary) > 0;
+            }
+            if (registered)
+            {
+                Button15.Text = "注册成功!";
+                Button15.Enabled = false;
+                rflag = true;
+                Label23.Visible = false;
+            }
+        }
+
+        private void Form2_Activated(Object sender, EventArgs e)
+        {
+            // From here on, size and style changes are the user's and are saved.
+            firstopenflag = false;
+        }
+
+        // The registration code expected for a machine code, on a removable drive and on a PC.
+        private String Uencry(String code)
+        {
+            return Strings.Left(Module1.EncryptDes(code, "u7k3m9q2", "52841937"), 12);
+        }
+
+        private String Pencry(String code)
+        {
+            return Strings.Left(Module1.EncryptDes(code, "p4n8w2r6", "37190462"), 12);
+        }
+
         private void 打开文件ToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             if (ListBox1.SelectedItem != null)
@@ -609,6 +698,142 @@ namespace 双层PDFmaker
         private void Button4_Click(Object sender, EventArgs e)
         {
             生成双层PDF基于osToolStripMenuItem_Click(RuntimeHelpers.GetObjectValue(sender), e);
+        }
+
+        /// <summary>
+        /// Makes "name_双层.pdf" in a folder the user picks for every listed document: each page is
+        /// rendered to an image that is laid over the page, so the image is what shows and the
+        /// original text stays beneath. A Word document first becomes a PDF through
+        /// Module1.DOCapplication. Every step goes to log.txt; an error ends that document only.
+        /// </summary>
+        private void 生成双层PDF基于osToolStripMenuItem_Click(Object sender, EventArgs e)
+        {
+            if (ListBox1.Items.Count == 0)
+            {
+                return;
+            }
+            String outFolder = SelectFolder("请选择双层PDF的保存位置");
+            if (Operators.CompareString(outFolder, "", false) == 0)
+            {
+                return;
+            }
+            MyProject.Forms.Form3.Show();
+            Module1.finishflag = false;
+            // The about window saves the resolution in dpi and the format as 0 PNG, 1 TIFF, 2 JPEG.
+            String resolution = Module1.GetStrFromINI("sec1", "resolution0", "", Module1.inifile);
+            Double dpi = Operators.CompareString(resolution, "", false) == 0 ? 200.0 : Conversion.Val(resolution);
+            ImageFormat imageFormat = ImageFormat.Jpeg;
+            String extension = ".jpg";
+            String format = Module1.GetStrFromINI("sec1", "imageF", "", Module1.inifile);
+            if (Operators.CompareString(format, "0", false) == 0)
+            {
+                imageFormat = ImageFormat.Png;
+                extension = ".png";
+            }
+            else if (Operators.CompareString(format, "1", false) == 0)
+            {
+                imageFormat = ImageFormat.Tiff;
+                extension = ".tif";
+            }
+            ToolStripProgressBar1.Maximum = ListBox1.Items.Count;
+            ToolStripProgressBar1.Value = 0;
+            Int32 end = checked(ListBox1.Items.Count - 1);
+            for (Int32 i = 0; i <= end; i = checked(i + 1))
+            {
+                String fullFileName = Conversions.ToString(ListBox4.Items[i]) + Conversions.ToString(ListBox1.Items[i]);
+                String name = Path.GetFileNameWithoutExtension(Conversions.ToString(ListBox1.Items[i]));
+                String pdfFile = fullFileName;
+                List<String> pageImages = new List<String>();
+                ToolStripStatusLabel1.Text = "正在处理：" + Conversions.ToString(ListBox1.Items[i]);
+                WriteLog(fullFileName, "开始");
+                try
+                {
+                    if (Strings.InStr(Strings.LCase(Path.GetExtension(fullFileName)), "doc", CompareMethod.Binary) > 0)
+                    {
+                        pdfFile = Path.Combine(Path.GetTempPath(), name + ".pdf");
+                        MyWord = (Microsoft.Office.Interop.Word.Application)Interaction.CreateObject(Module1.DOCapplication, "");
+                        MyDoc = MyWord.Documents.Open(fullFileName);
+                        MyDoc.ExportAsFixedFormat(pdfFile, Microsoft.Office.Interop.Word.WdExportFormat.wdExportFormatPDF);
+                        MyDoc.Close();
+                        MyWord.Quit();
+                        WriteLog(fullFileName, "已转为PDF");
+                    }
+                    using (IDocReader docReader = DocLib.Instance.GetDocReader(File.ReadAllBytes(pdfFile), new PageDimensions(dpi / 72.0)))
+                    {
+                        Int32 pageCount = docReader.GetPageCount();
+                        for (Int32 page = 0; page < pageCount; page = checked(page + 1))
+                        {
+                            using (IPageReader pageReader = docReader.GetPageReader(page))
+                            {
+                                Byte[] bgra = pageReader.GetImage(new NaiveTransparencyRemover(255, 255, 255));
+                                using (Bitmap bitmap = new Bitmap(pageReader.GetPageWidth(), pageReader.GetPageHeight(), PixelFormat.Format32bppRgb))
+                                {
+                                    BitmapData bitmapData = bitmap.LockBits(new Rectangle(0, 0, bitmap.Width, bitmap.Height), ImageLockMode.WriteOnly, bitmap.PixelFormat);
+                                    Marshal.Copy(bgra, 0, bitmapData.Scan0, bgra.Length);
+                                    bitmap.UnlockBits(bitmapData);
+                                    String imagePath = Path.Combine(Path.GetTempPath(), name + "_" + Conversions.ToString(checked(page + 1)) + extension);
+                                    bitmap.Save(imagePath, imageFormat);
+                                    pageImages.Add(imagePath);
+                                }
+                            }
+                        }
+                    }
+                    WriteLog(fullFileName, "已生成页面图片 " + Conversions.ToString(pageImages.Count) + " 张");
+                    String output = Path.Combine(outFolder, name + "_双层.pdf");
+                    iTextSharp.text.pdf.PdfReader pdfReader = new iTextSharp.text.pdf.PdfReader(pdfFile);
+                    iTextSharp.text.pdf.PdfStamper pdfStamper = new iTextSharp.text.pdf.PdfStamper(pdfReader, new FileStream(output, FileMode.Create));
+                    for (Int32 page = 1; page <= pdfReader.NumberOfPages; page = checked(page + 1))
+                    {
+                        // The image covers the whole page; the page's own content stays beneath it.
+                        iTextSharp.text.Rectangle pageSize = pdfReader.GetPageSizeWithRotation(page);
+                        iTextSharp.text.Image image = iTextSharp.text.Image.GetInstance(File.ReadAllBytes(pageImages[checked(page - 1)]));
+                        image.ScaleAbsolute(pageSize.Width, pageSize.Height);
+                        image.SetAbsolutePosition(pageSize.Left, pageSize.Bottom);
+                        pdfStamper.GetOverContent(page).AddImage(image);
+                    }
+                    pdfStamper.Close();
+                    pdfReader.Close();
+                    WriteLog(fullFileName, "已生成 " + output);
+                    if (CheckWaterT.Checked)
+                    {
+                        addTextWatermark(output);
+                        WriteLog(fullFileName, "已加文字水印");
+                    }
+                    if (CheckWaterP.Checked)
+                    {
+                        addPicWatermark(output);
+                        WriteLog(fullFileName, "已加图片水印");
+                    }
+                    if (Operators.CompareString(Module1.GetStrFromINI("sec1", "Ocrflag", "", Module1.inifile), "True", false) == 0)
+                    {
+                        ftu(output);
+                        WriteLog(fullFileName, "已OCR识别");
+                    }
+                }
+                catch (Exception ex)
+                {
+                    ProjectData.SetProjectError(ex);
+                    WriteLog(fullFileName, "出错：" + ex.Message);
+                    ProjectData.ClearProjectError();
+                }
+                foreach (String imagePath in pageImages)
+                {
+                    File.Delete(imagePath);
+                }
+                if (Operators.CompareString(pdfFile, fullFileName, false) != 0 && File.Exists(pdfFile))
+                {
+                    File.Delete(pdfFile);
+                }
+                ToolStripProgressBar1.Value = checked(i + 1);
+                Application.DoEvents();
+            }
+            ToolStripStatusLabel1.Text = "转换完成";
+            Module1.finishflag = true;
+        }
+
+        private void WriteLog(String document, String step)
+        {
+            File.AppendAllText(Path.Combine(Environment.CurrentDirectory, "log.txt"), Conversions.ToString(DateTime.Now) + "  " + document + "  " + step + "\r\n");
         }
 
         private void Button6_Click(Object sender, EventArgs e)

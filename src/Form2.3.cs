@@ -111,6 +111,40 @@ public partial class Form2 : global::System.Windows.Forms.Form
         }
     }
 
+    /// <summary>
+    /// Stamps the picture Wpic on every page, scaled by TextBoxRatiopic, with the opacity in
+    /// TextBoxnOpacitypic (0 to 1), centred and moved by TextBoxposix / TextBoxposiy. Like
+    /// addTextWatermark, it writes temp.pdf in the working directory and copies it over the source.
+    /// </summary>
+    private void addPicWatermark(string fullFileName)
+    {
+        string text = "temp.pdf";
+        global::iTextSharp.text.Image image = global::iTextSharp.text.Image.GetInstance(global::System.IO.File.ReadAllBytes(Wpic));
+        image.ScalePercent((float)(global::Microsoft.VisualBasic.Conversion.Val(TextBoxRatiopic.Text) * 100.0));
+        global::iTextSharp.text.pdf.PdfGState pdfGState = new global::iTextSharp.text.pdf.PdfGState();
+        pdfGState.FillOpacity = (float)global::Microsoft.VisualBasic.Conversion.Val(TextBoxnOpacitypic.Text);
+        global::iTextSharp.text.pdf.PdfReader pdfReader = new global::iTextSharp.text.pdf.PdfReader(fullFileName);
+        global::iTextSharp.text.pdf.PdfStamper pdfStamper = new global::iTextSharp.text.pdf.PdfStamper(pdfReader, new global::System.IO.FileStream(text, global::System.IO.FileMode.Create));
+        checked
+        {
+            for (int i = 1; i <= pdfReader.NumberOfPages; i++)
+            {
+                global::iTextSharp.text.pdf.PdfContentByte overContent = pdfStamper.GetOverContent(i);
+                global::iTextSharp.text.Rectangle pageSize = pdfReader.GetPageSize(i);
+                image.SetAbsolutePosition((pageSize.Width - image.ScaledWidth) / 2f + (float)global::Microsoft.VisualBasic.Conversion.Val(TextBoxposix.Text), (pageSize.Height - image.ScaledHeight) / 2f + (float)global::Microsoft.VisualBasic.Conversion.Val(TextBoxposiy.Text));
+                overContent.SaveState();
+                overContent.SetGState(pdfGState);
+                overContent.AddImage(image);
+                overContent.RestoreState();
+            }
+        }
+
+        pdfStamper.Close();
+        pdfReader.Close();
+        global::System.IO.File.Copy(text, fullFileName, overwrite: true);
+        global::System.IO.File.Delete(text);
+    }
+
 
     /// <summary>
     /// The button's ForeColor holds the watermark color read by addTextWatermark; cancelling leaves
