@@ -781,7 +781,8 @@ namespace 双层PDFmaker
                     WriteLog(fullFileName, "已生成页面图片 " + Conversions.ToString(pageImages.Count) + " 张");
                     String output = Path.Combine(outFolder, name + "_双层.pdf");
                     iTextSharp.text.pdf.PdfReader pdfReader = new iTextSharp.text.pdf.PdfReader(pdfFile);
-                    iTextSharp.text.pdf.PdfStamper pdfStamper = new iTextSharp.text.pdf.PdfStamper(pdfReader, new FileStream(output, FileMode.Create));
+                    FileStream outputStream = new FileStream(output, FileMode.Create);
+                    iTextSharp.text.pdf.PdfStamper pdfStamper = new iTextSharp.text.pdf.PdfStamper(pdfReader, outputStream);
                     for (Int32 page = 1; page <= pdfReader.NumberOfPages; page = checked(page + 1))
                     {
                         // The image covers the whole page; the page's own content stays beneath it.
@@ -792,6 +793,7 @@ namespace 双层PDFmaker
                         pdfStamper.GetOverContent(page).AddImage(image);
                     }
                     pdfStamper.Close();
+                    outputStream.Close();
                     pdfReader.Close();
                     WriteLog(fullFileName, "已生成 " + output);
                     if (CheckWaterT.Checked)

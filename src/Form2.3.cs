@@ -20,9 +20,10 @@ public partial class Form2 : global::System.Windows.Forms.Form
             // gives a zero font size.
             int num = (int)System.Math.Round(global::Microsoft.VisualBasic.Conversion.Val((object)TextBox12.Text));
             pdfReader = new global::iTextSharp.text.pdf.PdfReader(fullFileName);
-            // The stamper owns this FileStream; closing the stamper at the end is what flushes and
-            // releases temp.pdf.
-            pdfStamper = new global::iTextSharp.text.pdf.PdfStamper(pdfReader, new global::System.IO.FileStream(text, global::System.IO.FileMode.Create));
+            // Closing the stamper flushes temp.pdf but leaves the FileStream open; it is closed
+            // after the stamper to release temp.pdf.
+            global::System.IO.FileStream fileStream = new global::System.IO.FileStream(text, global::System.IO.FileMode.Create);
+            pdfStamper = new global::iTextSharp.text.pdf.PdfStamper(pdfReader, fileStream);
             int num2 = pdfReader.NumberOfPages + 1;
             // The font path is fixed. If the file is absent, CreateFont throws before any page is
             // stamped and the source stays unchanged. Identity-H with embedding lets CJK watermark
@@ -105,6 +106,7 @@ public partial class Form2 : global::System.Windows.Forms.Form
             }
 
             pdfStamper.Close();
+            fileStream.Close();
             pdfReader.Close();
             global::System.IO.File.Copy(text, fullFileName, overwrite: true);
             global::System.IO.File.Delete(text);
@@ -124,7 +126,8 @@ public partial class Form2 : global::System.Windows.Forms.Form
         global::iTextSharp.text.pdf.PdfGState pdfGState = new global::iTextSharp.text.pdf.PdfGState();
         pdfGState.FillOpacity = (float)global::Microsoft.VisualBasic.Conversion.Val(TextBoxnOpacitypic.Text);
         global::iTextSharp.text.pdf.PdfReader pdfReader = new global::iTextSharp.text.pdf.PdfReader(fullFileName);
-        global::iTextSharp.text.pdf.PdfStamper pdfStamper = new global::iTextSharp.text.pdf.PdfStamper(pdfReader, new global::System.IO.FileStream(text, global::System.IO.FileMode.Create));
+        global::System.IO.FileStream fileStream = new global::System.IO.FileStream(text, global::System.IO.FileMode.Create);
+        global::iTextSharp.text.pdf.PdfStamper pdfStamper = new global::iTextSharp.text.pdf.PdfStamper(pdfReader, fileStream);
         checked
         {
             for (int i = 1; i <= pdfReader.NumberOfPages; i++)
@@ -140,6 +143,7 @@ public partial class Form2 : global::System.Windows.Forms.Form
         }
 
         pdfStamper.Close();
+        fileStream.Close();
         pdfReader.Close();
         global::System.IO.File.Copy(text, fullFileName, overwrite: true);
         global::System.IO.File.Delete(text);

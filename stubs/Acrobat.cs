@@ -70,8 +70,10 @@ namespace Acrobat
         public int Save(short nType, string szFullPath)
         {
             PdfReader reader = new PdfReader(Data);
-            PdfStamper stamper = new PdfStamper(reader, new FileStream(szFullPath, FileMode.Create));
-            stamper.Close();
+            using (FileStream output = new FileStream(szFullPath, FileMode.Create))
+            {
+                new PdfStamper(reader, output).Close();
+            }
             reader.Close();
             return -1;
         }
