@@ -33,7 +33,8 @@ namespace Microsoft.Office.Interop.Word
     {
         public Document Open(object FileName)
         {
-            string path = Path.GetFullPath((string)FileName);
+            // Word takes Windows paths; their backslashes become this system's separator.
+            string path = Path.GetFullPath(((string)FileName).Replace('\\', Path.DirectorySeparatorChar));
             if (!File.Exists(path))
             {
                 throw new FileNotFoundException("Document not found", path);
