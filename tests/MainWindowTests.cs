@@ -12,18 +12,6 @@ namespace 双层PDFmaker.Tests
     /// <summary>The main window: start-up, the document list and its menu, panels and hints.</summary>
     public class MainWindowTests : TestBase
     {
-        private static string[] Listed(Form2 main)
-        {
-            return main.ListBox1.Items.Cast<object>().Select((name, i) => Path.GetFileName((main.ListBox4.Items[i] + name.ToString()).Replace('\\', '/'))).ToArray();
-        }
-
-        /// <summary>Drops paths as Windows hands them over; MONO_IOMAP resolves the backslashes.</summary>
-        private static void Drop(Control target, params string[] paths)
-        {
-            DataObject data = new DataObject(DataFormats.FileDrop, paths.Select(p => p.Replace('/', '\\')).ToArray());
-            Raise(target, "OnDragDrop", new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.None));
-        }
-
         [Test]
         public void StartRestoresTheSavedSettings()
         {

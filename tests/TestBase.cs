@@ -152,6 +152,18 @@ namespace 双层PDFmaker.Tests
             return File.Exists(StubLog) ? File.ReadAllText(StubLog) : "";
         }
 
+        protected static string[] Listed(Form2 main)
+        {
+            return main.ListBox1.Items.Cast<object>().Select((name, i) => Path.GetFileName((main.ListBox4.Items[i] + name.ToString()).Replace('\\', '/'))).ToArray();
+        }
+
+        /// <summary>Drops paths as Windows hands them over; MONO_IOMAP resolves the backslashes.</summary>
+        protected static void Drop(Control target, params string[] paths)
+        {
+            DataObject data = new DataObject(DataFormats.FileDrop, paths.Select(p => p.Replace('/', '\\')).ToArray());
+            Raise(target, "OnDragDrop", new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.None));
+        }
+
         protected static void Pump(int milliseconds)
         {
             Stopwatch watch = Stopwatch.StartNew();
