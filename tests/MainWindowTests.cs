@@ -173,6 +173,10 @@ namespace 双层PDFmaker.Tests
             foreach (ToolStripItem closer in new ToolStripItem[] { StartMain().关闭后台OfficePDF进程ToolStripMenuItem, null })
             {
                 Process process = Process.Start(word, "60");
+                for (int wait = 0; wait < 100 && Process.GetProcessById(process.Id).ProcessName != "WINWORD"; wait++)
+                {
+                    System.Threading.Thread.Sleep(50);
+                }
                 if (closer != null)
                 {
                     closer.PerformClick();
