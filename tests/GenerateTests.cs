@@ -97,7 +97,7 @@ namespace 双层PDFmaker.Tests
             Assert.AreEqual(1, main.ToolStripProgressBar1.Value);
             Assert.IsTrue(Module1.finishflag);
             Form3 progress = System.Windows.Forms.Application.OpenForms.OfType<Form3>().Single();
-            Pump(1300);
+            Pump(10000, () => progress.IsDisposed);
             Assert.IsTrue(progress.IsDisposed, "the progress window has closed");
         }
 

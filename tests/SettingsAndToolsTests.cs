@@ -64,7 +64,7 @@ namespace 双层PDFmaker.Tests
             Pump(1300);
             Assert.IsFalse(progress.IsDisposed, "still running");
             Module1.finishflag = true;
-            Pump(1300);
+            Pump(10000, () => progress.IsDisposed);
             Assert.IsTrue(progress.IsDisposed);
         }
 

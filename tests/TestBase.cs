@@ -164,10 +164,10 @@ namespace 双层PDFmaker.Tests
             Raise(target, "OnDragDrop", new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.None));
         }
 
-        protected static void Pump(int milliseconds)
+        protected static void Pump(int milliseconds, Func<bool> until = null)
         {
             Stopwatch watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < milliseconds)
+            while (watch.ElapsedMilliseconds < milliseconds && !(until != null && until()))
             {
                 Application.DoEvents();
                 Thread.Sleep(20);
