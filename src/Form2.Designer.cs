@@ -315,6 +315,7 @@ namespace 双层PDFmaker
 			this.GroupBoxWword.Controls.Add(this.CheckWaterT);
 			this.GroupBoxWword.Controls.Add(this.Button6);
 			this.GroupBoxWword.Controls.Add(this.GroupBox3);
+			this.GroupBoxWword.ContextMenuStrip = this.ContextMenuStrip1;
 			this.GroupBoxWword.Location = new System.Drawing.Point(12, 28);
 			this.GroupBoxWword.Name = "GroupBoxWword";
 			this.GroupBoxWword.Size = new System.Drawing.Size(520, 316);
@@ -553,7 +554,7 @@ namespace 双层PDFmaker
 			//Form2
 			//
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
 			this.ClientSize = new System.Drawing.Size(685, 410);
 			this.Controls.Add(this.GroupBox5);
 			this.Controls.Add(this.GroupBoxWword);

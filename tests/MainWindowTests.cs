@@ -197,8 +197,8 @@ namespace 双层PDFmaker.Tests
             Assert.IsTrue(main.GroupBoxWword.Visible);
             main.Button6.PerformClick();
             Assert.IsTrue(main.GroupBox3.Visible, "tiling options");
-            main.加文字水印ToolStripMenuItem.PerformClick();
-            Assert.IsFalse(main.GroupBoxWword.Visible);
+            main.GroupBoxWword.ContextMenuStrip.Items["加文字水印ToolStripMenuItem"].PerformClick();
+            Assert.IsFalse(main.GroupBoxWword.Visible, "closed from the panel's own menu");
             main.加图片水印ToolStripMenuItem.PerformClick();
             Assert.IsTrue(main.GroupBoxWpic.Visible);
             main.Button20.PerformClick();
@@ -207,6 +207,10 @@ namespace 双层PDFmaker.Tests
             Assert.IsTrue(main.GroupBox5.Visible);
             main.Button14.PerformClick();
             Assert.IsFalse(main.GroupBox5.Visible);
+            foreach (Control control in new Control[] { main.Button7, main.Button11, main.Button2, main.Button3, main.Button1, main.Button4, main.CheckBox1, main.CheckOcrflag })
+            {
+                Assert.IsTrue(main.ClientRectangle.Contains(control.Bounds), control.Text + " stays inside the window");
+            }
         }
 
         [Test]
