@@ -129,7 +129,7 @@ namespace 双层PDFmaker
 			IntPtr scan = bitmapData.Scan0;
 			int lastIndex = checked(Bmp.Height * stride - 1);
 			BmpData = new byte[checked(lastIndex + 1)];
-			Marshal.Copy(scan, BmpData, 0, lastIndex);
+			Marshal.Copy(scan, BmpData, 0, checked(lastIndex + 1));
 			Bmp.UnlockBits(bitmapData);
 		}
 
@@ -140,12 +140,22 @@ namespace 双层PDFmaker
 			if (openFileDialog.ShowDialog() == DialogResult.OK)
 			{
 				string fileName = openFileDialog.FileName;
+				Image oldImage = PictureBox1.Image;
 				PictureBox1.Image = Image.FromFile(fileName);
+				if (oldImage != null)
+				{
+					oldImage.Dispose();
+				}
 			}
 		}
 
 		private void PictureBox1_MouseDown(object sender, MouseEventArgs e)
 		{
+			// Only a click on the picture itself, drawn from the box's top left corner, has a pixel.
+			if (PictureBox1.Image == null || e.X >= PictureBox1.Image.Width || e.Y >= PictureBox1.Image.Height)
+			{
+				return;
+			}
 			Color pixel = ((Bitmap)PictureBox1.Image).GetPixel(e.X, e.Y);
 			TextBox1.Text = Conversions.ToString(Conversion.Val((object)pixel.R));
 			TextBox2.Text = pixel.G.ToString();
@@ -159,7 +169,12 @@ namespace 双层PDFmaker
 			if (openFileDialog.ShowDialog() == DialogResult.OK)
 			{
 				string fileName = openFileDialog.FileName;
+				Image oldImage = newImage;
 				newImage = Image.FromFile(fileName);
+				if (oldImage != null)
+				{
+					oldImage.Dispose();
+				}
 			}
 			if (newImage == null)
 			{
@@ -173,6 +188,11 @@ namespace 双层PDFmaker
 
 		private void Button7_Click(object sender, EventArgs e)
 		{
+			// Nothing is counted before loadimage has loaded a picture.
+			if (newImage == null)
+			{
+				return;
+			}
 			uint whiteCount = 0u;
 			uint lastX = checked((uint)(unchecked((long)newImageW) - 1L));
 			for (uint x = 0u; x <= lastX; x = checked(x + 1u))
@@ -198,10 +218,10 @@ namespace 双层PDFmaker
 			Bitmap result = new Bitmap(width, height);
 			Bitmap source = (Bitmap)bm;
 			int lastX = checked(width - 1);
-			for (int i = 1; i <= lastX; i = checked(i + 1))
+			for (int i = 0; i <= lastX; i = checked(i + 1))
 			{
 				int lastY = checked(height - 1);
-				for (int j = 1; j <= lastY; j = checked(j + 1))
+				for (int j = 0; j <= lastY; j = checked(j + 1))
 				{
 					Color pixel = source.GetPixel(i, j);
 					int r = pixel.R;
@@ -216,6 +236,11 @@ namespace 双层PDFmaker
 
 		private void Button8_Click(object sender, EventArgs e)
 		{
+			// Nothing is blurred before a picture is loaded.
+			if (PictureBox1.Image == null)
+			{
+				return;
+			}
 			Bitmap bitmap = (Bitmap)PictureBox1.Image.Clone();
 			gaoshiBLUR gaoshiBLUR = new gaoshiBLUR();
 			gaoshiBLUR.Radius = Convert.ToInt32(NumericUpDown1.Value);

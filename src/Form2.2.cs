@@ -172,12 +172,13 @@ namespace 双层PDFmaker
                 }
             }
             Label24.Text = "文档列表  文档数量：" + Conversions.ToString(ListBox1.Items.Count);
-            // More than 500 entries are rejected as a whole. The file name list is emptied, and
-            // the count label still shows the rejected total.
+            // More than 500 entries are rejected as a whole. The name and folder lists are
+            // emptied, and the count label still shows the rejected total.
             if (ListBox1.Items.Count > 500)
             {
                 Interaction.MsgBox("文档数不能大于500，如需更多数量，请联系客服！");
                 ListBox1.Items.Clear();
+                ListBox4.Items.Clear();
                 return;
             }
             // Label27 is hidden once at least one document is listed.
@@ -236,6 +237,7 @@ namespace 双层PDFmaker
             {
                 Interaction.MsgBox("文档数不能大于500，如需更多数量，请联系客服！");
                 ListBox1.Items.Clear();
+                ListBox4.Items.Clear();
                 return;
             }
             if (ListBox1.Items.Count > 0)
@@ -317,6 +319,10 @@ namespace 双层PDFmaker
                     ProjectData.SetProjectError(ex);
                     ProjectData.ClearProjectError();
                 }
+                if (registryKey != null)
+                {
+                    registryKey.Close();
+                }
             }
         }
 
@@ -339,6 +345,8 @@ namespace 双层PDFmaker
             // 801x600 image becomes 400x300 (400.5 rounds to the even 400).
             Bitmap bitmap = new Bitmap(temp, (Int32)Math.Round((Double)((Single)temp.Width * num)), (Int32)Math.Round((Double)((Single)temp.Height * num)));
             bitmap.Save("C:\\Users\\Administrator\\Desktop\\新建文件夹\\111new.png");
+            temp.Dispose();
+            bitmap.Dispose();
         }
 
         private void Button16_Click(Object sender, EventArgs e)
@@ -351,6 +359,7 @@ namespace 双层PDFmaker
             blur.MaskShadow(bitmap);
             PictureBox2.Image = (Image)blur.newbmp.Clone();
             ((Bitmap)blur.newbmp.Clone()).Save("C:\\Users\\Administrator\\Desktop\\新建文件夹\\111new.png");
+            bitmap.Dispose();
         }
 
         private void Button18_Click(Object sender, EventArgs e)

@@ -21,8 +21,8 @@ public partial class Form2 : global::System.Windows.Forms.Form
             int num = (int)System.Math.Round(global::Microsoft.VisualBasic.Conversion.Val((object)TextBox12.Text));
             pdfReader = new global::iTextSharp.text.pdf.PdfReader(fullFileName);
             // Closing the stamper flushes temp.pdf but leaves the FileStream open; it is closed
-            // after the stamper to release temp.pdf.
-            global::System.IO.FileStream fileStream = new global::System.IO.FileStream(text, global::System.IO.FileMode.Create);
+            // after the stamper to release temp.pdf, and disposed here too when a step throws.
+            using global::System.IO.FileStream fileStream = new global::System.IO.FileStream(text, global::System.IO.FileMode.Create);
             pdfStamper = new global::iTextSharp.text.pdf.PdfStamper(pdfReader, fileStream);
             int num2 = pdfReader.NumberOfPages + 1;
             // The font path is fixed. If the file is absent, CreateFont throws before any page is
@@ -60,17 +60,19 @@ public partial class Form2 : global::System.Windows.Forms.Form
                         // Tiles a grid from the page origin. The row step is size times ComboBox1;
                         // the column step is size times character count times ComboBox11. With
                         // size 40, 4 characters and factor 1.5, columns are 240 points apart. A
-                        // zero or negative step never advances, so the loop never ends.
-                        while (num4 < width)
+                        // zero or negative step would never advance, so then nothing is tiled.
+                        double rowStep = global::Microsoft.VisualBasic.Conversion.Val(TextBox12.Text) * global::Microsoft.VisualBasic.Conversion.Val(ComboBox1.Text);
+                        double columnStep = global::Microsoft.VisualBasic.Conversion.Val(TextBox12.Text) * ComboBox3.Text.Length * global::Microsoft.VisualBasic.Conversion.Val(ComboBox11.Text);
+                        while (num4 < width && rowStep > 0.0 && columnStep > 0.0)
                         {
                             while (num5 < height)
                             {
                                 overContent.ShowTextAligned(0, ComboBox3.Text, num4, num5, (float)global::Microsoft.VisualBasic.Conversion.Val(TextBox13.Text));
 
-                                num5 = (float)(num5 + global::Microsoft.VisualBasic.Conversion.Val(TextBox12.Text) * global::Microsoft.VisualBasic.Conversion.Val(ComboBox1.Text));
+                                num5 = (float)(num5 + rowStep);
                             }
 
-                            num4 = (float)(num4 + global::Microsoft.VisualBasic.Conversion.Val(TextBox12.Text) * ComboBox3.Text.Length * global::Microsoft.VisualBasic.Conversion.Val(ComboBox11.Text));
+                            num4 = (float)(num4 + columnStep);
                             num5 = 0f;
                         }
                     }
@@ -101,8 +103,9 @@ public partial class Form2 : global::System.Windows.Forms.Form
                 {
                     // Right-aligned. For size 40 and 4 characters, x = width - 40 and y = 25.
                     overContent.ShowTextAligned(2, ComboBox3.Text, width - (float)(num * global::Microsoft.VisualBasic.Strings.Len(ComboBox3.Text)) / 4f, (float)((double)num / 2.0 + 5.0), (float)global::Microsoft.VisualBasic.Conversion.Val(TextBox13.Text));
-                    overContent.EndText();
                 }
+
+                overContent.EndText();
             }
 
             pdfStamper.Close();

@@ -102,6 +102,10 @@ namespace 双层PDFmaker
 					ProjectData.SetProjectError(ex);
 					ProjectData.ClearProjectError();
 				}
+				if (registryKey != null)
+				{
+					registryKey.Close();
+				}
 			}
 		}
 
@@ -133,6 +137,10 @@ namespace 双层PDFmaker
 			if (this.RadioWPS.Checked)
 			{
 				Module1.DOCapplication = "KWPS.Application";
+			}
+			else
+			{
+				Module1.DOCapplication = "Word.Application";
 			}
 		}
 

@@ -138,16 +138,16 @@ namespace 双层PDFmaker
 						sampleIndex = checked(sampleY * width);
 						sampleIndex = checked(sampleIndex + sampleX);
 					}
-					// Weights were stored as integers scaled by 1000, so dividing restores the
-					// fraction.
-					double weight = (double)gaussMatrix[checked((int)kernelIndex)] / 1000.0;
+					// Weights were stored as integers scaled by 1000; dividing by their total,
+					// nuclear, makes them sum to 1, so a flat colour stays the same.
+					double weight = (double)gaussMatrix[checked((int)kernelIndex)] / (double)nuclear;
 					sumR += (double)sourcePixels[checked((int)sampleIndex)].R * weight;
 					sumG += (double)sourcePixels[checked((int)sampleIndex)].G * weight;
 					sumB += (double)sourcePixels[checked((int)sampleIndex)].B * weight;
 					sumA += (double)sourcePixels[checked((int)sampleIndex)].A * weight;
 					kernelIndex = checked(kernelIndex + 1L);
 				}
-				// Sums are clamped at 255 because rounded weights need not total exactly 1.
+				// Sums are clamped at 255 because floating-point rounding can pass it by a hair.
 				blurredPixels[checked((int)index)].R = Conversions.ToByte(Interaction.IIf(sumR > 255.0, 255, sumR));
 				blurredPixels[checked((int)index)].G = Conversions.ToByte(Interaction.IIf(sumG > 255.0, 255, sumG));
 				blurredPixels[checked((int)index)].B = Conversions.ToByte(Interaction.IIf(sumB > 255.0, 255, sumB));

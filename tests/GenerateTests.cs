@@ -5,6 +5,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Threading;
 using Acrobat;
 using NUnit.Framework;
 using 双层PDFmaker.My;
@@ -186,6 +187,18 @@ namespace 双层PDFmaker.Tests
             RectangleF all = WatermarkBounds(tiled, out glyphs);
             Assert.Greater(glyphs, 80, "tiled over the page");
             Assert.Greater(all.Width * all.Height, 400 * 600);
+            // An empty row factor gives a zero step: nothing is tiled and the run ends.
+            main.ComboBox1.Text = "";
+            string untiled = MakePdf("untiled.pdf", "Text");
+            Thread run = new Thread(() => Call(main, "addTextWatermark", untiled));
+            run.Start();
+            bool ended = run.Join(20000);
+            if (!ended)
+            {
+                run.Abort();
+            }
+            Assert.IsTrue(ended, "empty row factor");
+            StringAssert.DoesNotContain("内部", Tool("pdftotext", "'" + untiled + "' -"));
             Assert.AreEqual("True", Module1.GetStrFromINI("sec1", "Fullscreen", "", Module1.inifile));
         }
 
@@ -226,6 +239,12 @@ namespace 双层PDFmaker.Tests
             Assert.AreEqual(255, inside.R, 2);
             Assert.AreEqual(128, inside.G, 8, "half opaque red");
             Assert.AreEqual(255, PixelAt(result, 297 + 150 - 110, 421).G, 2, "200 points wide, moved 150 to the right");
+            // The Acrobat trial button stamps its fixed picture on its fixed document and closes Acrobat.
+            string folder = Directory.CreateDirectory(Path.Combine(Work, "C:/Users/Administrator/Desktop/新建文件夹")).FullName;
+            File.Copy(picture, Path.Combine(folder, "3333.png"));
+            File.Copy(MakePdf("trial.pdf", "Text"), Path.Combine(folder, "2222.pdf"));
+            Call(main, "Button18_Click", main, EventArgs.Empty);
+            Assert.AreEqual(1, Images(Path.Combine(folder, "2222.pdf")).Length);
         }
 
         [Test]

@@ -119,6 +119,14 @@ namespace 双层PDFmaker.Tests
             Drop(main.ListBox1, files);
             StringAssert.Contains("文档数不能大于500", message());
             Assert.AreEqual(0, main.ListBox1.Items.Count);
+            Assert.AreEqual(0, main.ListBox4.Items.Count, "folders go with the names");
+            // The browse menu refuses the same way once its files pass 500.
+            Drop(main.ListBox1, files.Skip(1).ToArray());
+            ChooseFiles(Path.Combine(Work, "many"), "0.pdf");
+            message = CatchMessage();
+            main.浏览添加文件ToolStripMenuItem1.PerformClick();
+            StringAssert.Contains("文档数不能大于500", message());
+            Assert.AreEqual(0, main.ListBox1.Items.Count + main.ListBox4.Items.Count, "browsed");
         }
 
         [Test]

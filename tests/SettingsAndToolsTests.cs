@@ -109,6 +109,7 @@ namespace 双层PDFmaker.Tests
             Assert.AreEqual("KWPS.Application", Module1.DOCapplication);
             about.RadioOffice.PerformClick();
             Assert.AreEqual("False", Module1.GetStrFromINI("sec1", "WPSMode", "", ini));
+            Assert.AreEqual("Word.Application", Module1.DOCapplication, "back to Office");
         }
 
         [Test]
@@ -157,10 +158,16 @@ namespace 双层PDFmaker.Tests
             }
             Form1 tools = MyProject.Forms.Form1;
             tools.Show();
+            // Before any picture is loaded, a click on the box or on calculate reads nothing.
+            Raise(tools.PictureBox1, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 3, 1, 0));
+            tools.Button7.PerformClick();
+            Assert.AreEqual("", tools.TextBox1.Text + tools.TextBox3.Text);
             ChooseFiles(Work, "pic.png");
             tools.Button5.PerformClick();
             Raise(tools.PictureBox1, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 3, 1, 0));
             Assert.AreEqual(new[] { "10", "20", "30" }, new[] { tools.TextBox1.Text, tools.TextBox2.Text, tools.TextBox3.Text });
+            Raise(tools.PictureBox1, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 4, 3, 0));
+            Assert.AreEqual("10", tools.TextBox1.Text, "a click beside the 4x3 picture reads nothing");
             ChooseFiles(Work, "pic.png");
             tools.Button6.PerformClick();
             Assert.AreEqual(new[] { "3", "4" }, new[] { tools.TextBox1.Text, tools.TextBox2.Text }, "height, width");
@@ -173,6 +180,8 @@ namespace 双层PDFmaker.Tests
         {
             Form1 tools = MyProject.Forms.Form1;
             tools.Show();
+            tools.Button8.PerformClick();
+            Assert.IsNull(tools.PictureBox2.Image, "nothing to blur yet");
             Bitmap picture = new Bitmap(5, 5);
             using (Graphics graphics = Graphics.FromImage(picture))
             {
@@ -183,11 +192,19 @@ namespace 双层PDFmaker.Tests
             tools.NumericUpDown1.Value = 1;
             tools.Button8.PerformClick();
             Bitmap blurred = (Bitmap)tools.PictureBox2.Image;
-            // Radius 1, sigma 0.5: weights 0.637 (centre), 0.086 (side), 0.012 (corner) of 255.
-            Assert.AreEqual(162, blurred.GetPixel(2, 2).R);
-            Assert.AreEqual(22, blurred.GetPixel(1, 2).G);
+            // Radius 1, sigma 0.5: weights 637 (centre), 86 (side), 12 (corner) of their total 1029.
+            Assert.AreEqual(158, blurred.GetPixel(2, 2).R);
+            Assert.AreEqual(21, blurred.GetPixel(1, 2).G);
             Assert.AreEqual(3, blurred.GetPixel(3, 3).B);
             Assert.AreEqual(0, blurred.GetPixel(0, 0).R);
+            // At the default radius 5 a flat colour keeps its colour and opacity.
+            using (Graphics graphics = Graphics.FromImage(picture))
+            {
+                graphics.Clear(Color.FromArgb(200, 100, 50));
+            }
+            tools.NumericUpDown1.Value = 5;
+            tools.Button8.PerformClick();
+            Assert.AreEqual(Color.FromArgb(200, 100, 50), ((Bitmap)tools.PictureBox2.Image).GetPixel(1, 2));
         }
     }
 }

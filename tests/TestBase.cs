@@ -72,13 +72,13 @@ namespace 双层PDFmaker.Tests
             }
         }
 
-        /// <summary>Runs act on the next modal dialog (or MessageBox) once it is open.</summary>
-        protected static void WhenDialog(Action<Form> act)
+        /// <summary>Runs act on the next modal dialog (or MessageBox, or only a dialog of type) once it is open.</summary>
+        protected static void WhenDialog(Action<Form> act, string type = null)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (sender, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && (type == null || f.GetType().Name == type));
                 if (dialog != null)
                 {
                     timer.Dispose();
@@ -125,7 +125,7 @@ namespace 双层PDFmaker.Tests
             {
                 text = Field<string>(dialog, "msgbox_text");
                 dialog.DialogResult = DialogResult.OK;
-            });
+            }, "MessageBoxForm");
             return () => text;
         }
 
