@@ -129,7 +129,8 @@ public partial class Form2 : global::System.Windows.Forms.Form
         global::iTextSharp.text.pdf.PdfGState pdfGState = new global::iTextSharp.text.pdf.PdfGState();
         pdfGState.FillOpacity = (float)global::Microsoft.VisualBasic.Conversion.Val(TextBoxnOpacitypic.Text);
         global::iTextSharp.text.pdf.PdfReader pdfReader = new global::iTextSharp.text.pdf.PdfReader(fullFileName);
-        global::System.IO.FileStream fileStream = new global::System.IO.FileStream(text, global::System.IO.FileMode.Create);
+        // As in addTextWatermark, temp.pdf is released even when a step throws.
+        using global::System.IO.FileStream fileStream = new global::System.IO.FileStream(text, global::System.IO.FileMode.Create);
         global::iTextSharp.text.pdf.PdfStamper pdfStamper = new global::iTextSharp.text.pdf.PdfStamper(pdfReader, fileStream);
         checked
         {
