@@ -749,10 +749,10 @@ namespace 双层PDFmaker
 
 		private void Button2_Click(object sender, EventArgs e)
 		{
-			while (RuntimeHelpers.GetObjectValue(ListBox1.SelectedItem) != null)
+			while (ListBox1.SelectedItem != null)
 			{
-				ListBox4.Items.Remove(RuntimeHelpers.GetObjectValue(ListBox4.SelectedItem));
-				ListBox1.Items.Remove(RuntimeHelpers.GetObjectValue(ListBox1.SelectedItem));
+				ListBox4.Items.Remove(ListBox4.SelectedItem);
+				ListBox1.Items.Remove(ListBox1.SelectedItem);
 			}
 			Label24.Text = "文档列表  文档数量：" + Conversions.ToString(ListBox1.Items.Count);
 			if (ListBox1.Items.Count == 0)
@@ -781,13 +781,13 @@ namespace 双层PDFmaker
 				string[] fileNames = OpenFileDialog1.FileNames;
 				foreach (string text in fileNames)
 				{
-					if (Strings.InStr(Strings.LCase(Strings.Right(text, 5)), "doc", CompareMethod.Binary) > 0 && Strings.InStr(Strings.Mid(Strings.Mid(text, checked(unchecked(Strings.InStrRev(text, "\\")) + 1)), 1, 3), "~$", CompareMethod.Binary) == 0)
+					if (Strings.InStr(Strings.LCase(Strings.Right(text, 5)), "doc", CompareMethod.Binary) > 0 && Strings.InStr(Strings.Mid(Strings.Mid(text, checked(Strings.InStrRev(text, "\\") + 1)), 1, 3), "~$", CompareMethod.Binary) == 0)
 					{
-						string text2 = Strings.Left(text, unchecked(Strings.InStrRev(text, "\\")));
-						string value = Strings.Mid(text, checked(unchecked(Strings.InStrRev(text, "\\")) + 1));
-						ListBox1.Items.Add(RuntimeHelpers.GetObjectValue(value));
-						ListBox4.Items.Add(RuntimeHelpers.GetObjectValue(text2));
-						Fpath[num] = text2;
+						string folder = Strings.Left(text, Strings.InStrRev(text, "\\"));
+						string name = Strings.Mid(text, checked(Strings.InStrRev(text, "\\") + 1));
+						ListBox1.Items.Add(name);
+						ListBox4.Items.Add(folder);
+						Fpath[num] = folder;
 						num = checked(num + 1);
 					}
 				}
@@ -807,11 +807,8 @@ namespace 双层PDFmaker
 
 		private void Button1_Click(object sender, EventArgs e)
 		{
-			Process process = new Process();
-			Process[] processes = Process.GetProcesses();
-			foreach (Process process2 in processes)
+			foreach (Process process in Process.GetProcesses())
 			{
-				process = process2;
 				if (Operators.CompareString(process.ProcessName.ToUpper(), "EXCEL", TextCompare: false) == 0)
 				{
 					process.Kill();

@@ -99,13 +99,13 @@ namespace 双层PDFmaker
                         // The folder part keeps its trailing backslash. ListBox4 and ListBox1 gain
                         // one entry each at the same time, so the same index gives folder plus
                         // file name, and the open handlers concatenate them.
-                        String listitemstemppath = Strings.Left(text, Strings.InStrRev(text, "\\", -1, CompareMethod.Binary));
+                        String folder = Strings.Left(text, Strings.InStrRev(text, "\\", -1, CompareMethod.Binary));
                         text = Strings.Mid(text, Strings.InStrRev(text, "\\", -1, CompareMethod.Binary) + 1);
                         ListBox1.Items.Add(text);
-                        ListBox4.Items.Add(listitemstemppath);
+                        ListBox4.Items.Add(folder);
                         // num restarts at 0 on every drop, so Fpath is written from its first slot
                         // each time.
-                        Fpath[num] = listitemstemppath;
+                        Fpath[num] = folder;
                         ++num;
                     }
                 }
@@ -114,16 +114,16 @@ namespace 双层PDFmaker
                     String text = Conversions.ToString(fileName);
                     if (System.IO.File.Exists(text) && Strings.InStr(Strings.LCase(Strings.Right(text, 5)), "pdf", CompareMethod.Binary) > 0 && Strings.InStr(Strings.Mid(Strings.Mid(text, Strings.InStrRev(text, "\\", -1, CompareMethod.Binary) + 1), 1, 3), "~$", CompareMethod.Binary) == 0)
                     {
-                        String listitemstemppath = Strings.Left(text, Strings.InStrRev(text, "\\", -1, CompareMethod.Binary));
+                        String folder = Strings.Left(text, Strings.InStrRev(text, "\\", -1, CompareMethod.Binary));
                         text = Strings.Mid(text, Strings.InStrRev(text, "\\", -1, CompareMethod.Binary) + 1);
                         ListBox1.Items.Add(text);
-                        ListBox4.Items.Add(listitemstemppath);
-                        Fpath[num] = listitemstemppath;
+                        ListBox4.Items.Add(folder);
+                        Fpath[num] = folder;
                         ++num;
                     }
                 }
             }
-            String text2 = "";
+            String foundName = "";
             if (CheckBox1.Checked)
             {
                 foreach (Object fileName in (Array)e.Data.GetData(DataFormats.FileDrop))
@@ -135,19 +135,19 @@ namespace 双层PDFmaker
                         // with the Normal attribute. Dir() with no argument continues the same
                         // enumeration until it returns an empty string. Note that Dir keeps one
                         // shared enumeration state, so no other Dir call may run inside this loop.
-                        text2 = FileSystem.Dir(text + "\\*.*", FileAttribute.Normal);
-                        while (Operators.CompareString(text2, "", false) != 0)
+                        foundName = FileSystem.Dir(text + "\\*.*", FileAttribute.Normal);
+                        while (Operators.CompareString(foundName, "", false) != 0)
                         {
                             // Here the last four characters are tested: ".doc" and "docx" both
                             // contain "doc". No "~$" filter is applied to folder contents.
-                            if (Strings.InStr(Strings.LCase(Strings.Right(text2, 4)), "doc", CompareMethod.Binary) > 0)
+                            if (Strings.InStr(Strings.LCase(Strings.Right(foundName, 4)), "doc", CompareMethod.Binary) > 0)
                             {
                                 Fpath[num] = text + "\\";
-                                ListBox1.Items.Add(text2);
+                                ListBox1.Items.Add(foundName);
                                 ListBox4.Items.Add(text + "\\");
                                 checked { ++num; }
                             }
-                            text2 = FileSystem.Dir();
+                            foundName = FileSystem.Dir();
                         }
                     }
                 }
@@ -156,17 +156,17 @@ namespace 双层PDFmaker
                     String text = Conversions.ToString(fileName);
                     if (System.IO.Directory.Exists(text))
                     {
-                        text2 = FileSystem.Dir(text + "\\*.*", FileAttribute.Normal);
-                        while (Operators.CompareString(text2, "", false) != 0)
+                        foundName = FileSystem.Dir(text + "\\*.*", FileAttribute.Normal);
+                        while (Operators.CompareString(foundName, "", false) != 0)
                         {
-                            if (Strings.InStr(Strings.LCase(Strings.Right(text2, 3)), "pdf", CompareMethod.Binary) > 0)
+                            if (Strings.InStr(Strings.LCase(Strings.Right(foundName, 3)), "pdf", CompareMethod.Binary) > 0)
                             {
                                 Fpath[num] = text + "\\";
-                                ListBox1.Items.Add(text2);
+                                ListBox1.Items.Add(foundName);
                                 ListBox4.Items.Add(text + "\\");
                                 checked { ++num; }
                             }
-                            text2 = FileSystem.Dir();
+                            foundName = FileSystem.Dir();
                         }
                     }
                 }
@@ -209,11 +209,11 @@ namespace 双层PDFmaker
                         // path.
                         if (System.IO.File.Exists(text) && Strings.InStr(Strings.LCase(Strings.Right(text, 4)), "doc", CompareMethod.Binary) > 0 && Strings.InStr(Strings.Mid(Strings.Mid(text, Strings.InStrRev(text, "\\", -1, CompareMethod.Binary) + 1), 1, 3), "~$", CompareMethod.Binary) == 0)
                         {
-                            String listitemstemppath = Strings.Left(text, Strings.InStrRev(text, "\\", -1, CompareMethod.Binary));
+                            String folder = Strings.Left(text, Strings.InStrRev(text, "\\", -1, CompareMethod.Binary));
                             text = Strings.Mid(text, Strings.InStrRev(text, "\\", -1, CompareMethod.Binary) + 1);
                             ListBox1.Items.Add(text);
-                            ListBox4.Items.Add(listitemstemppath);
-                            Fpath[num] = listitemstemppath;
+                            ListBox4.Items.Add(folder);
+                            Fpath[num] = folder;
                             checked { ++num; }
                         }
                     }
@@ -222,11 +222,11 @@ namespace 双层PDFmaker
                         String text = fileName;
                         if (System.IO.File.Exists(text) && Strings.InStr(Strings.LCase(Strings.Right(text, 3)), "pdf", CompareMethod.Binary) > 0 && Strings.InStr(Strings.Mid(Strings.Mid(text, Strings.InStrRev(text, "\\", -1, CompareMethod.Binary) + 1), 1, 3), "~$", CompareMethod.Binary) == 0)
                         {
-                            String listitemstemppath = Strings.Left(text, Strings.InStrRev(text, "\\", -1, CompareMethod.Binary));
+                            String folder = Strings.Left(text, Strings.InStrRev(text, "\\", -1, CompareMethod.Binary));
                             text = Strings.Mid(text, Strings.InStrRev(text, "\\", -1, CompareMethod.Binary) + 1);
                             ListBox1.Items.Add(text);
-                            ListBox4.Items.Add(listitemstemppath);
-                            Fpath[num] = listitemstemppath;
+                            ListBox4.Items.Add(folder);
+                            Fpath[num] = folder;
                             checked { ++num; }
                         }
                     }
@@ -302,16 +302,16 @@ namespace 双层PDFmaker
                 Microsoft.Win32.RegistryKey registryKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\windows\\CurrentVersion\\App Paths\\Acrobat.exe", false);
                 try
                 {
-                    String value = Conversions.ToString(registryKey.GetValue(String.Empty));
+                    String acrobatPath = Conversions.ToString(registryKey.GetValue(String.Empty));
                     // The file name is cut off at the last backslash and "\plug_ins" is appended.
                     // For example, "C:\A\Acrobat\Acrobat.exe" becomes "C:\A\Acrobat\plug_ins".
-                    String text = Strings.Mid(value, 1, Strings.InStrRev(value, "\\", -1, CompareMethod.Binary) - 1) + "\\plug_ins";
+                    String pluginFolder = Strings.Mid(acrobatPath, 1, Strings.InStrRev(acrobatPath, "\\", -1, CompareMethod.Binary) - 1) + "\\plug_ins";
                     // Explorer is opened only if the computed folder actually exists, so a bad
                     // registry value only shows the message.
-                    if (MessageBox.Show("\r\n请将ABPlugin.api拷贝到Acrobat的插件文件夹:\r\n" + text, "小精灵提示！", MessageBoxButtons.OK) == DialogResult.OK 
-                        && System.IO.Directory.Exists(text))
+                    if (MessageBox.Show("\r\n请将ABPlugin.api拷贝到Acrobat的插件文件夹:\r\n" + pluginFolder, "小精灵提示！", MessageBoxButtons.OK) == DialogResult.OK 
+                        && System.IO.Directory.Exists(pluginFolder))
                     {
-                        Interaction.Shell("explorer.exe \"" + text + "\"", AppWinStyle.NormalFocus, false, -1);
+                        Interaction.Shell("explorer.exe \"" + pluginFolder + "\"", AppWinStyle.NormalFocus, false, -1);
                     }
                 }
                 catch (Exception ex)
@@ -339,11 +339,11 @@ namespace 双层PDFmaker
 
         private void Button17_Click(Object sender, EventArgs e)
         {
-            Single num = 0.5f;
+            Single scale = 0.5f;
             Image temp = Image.FromFile("C:\\Users\\Administrator\\Desktop\\新建文件夹\\111.png");
-            // The image is scaled by the factor num with rounding. For example, with 0.5 an
+            // The image is scaled by the factor scale with rounding. For example, with 0.5 an
             // 801x600 image becomes 400x300 (400.5 rounds to the even 400).
-            Bitmap bitmap = new Bitmap(temp, (Int32)Math.Round((Double)((Single)temp.Width * num)), (Int32)Math.Round((Double)((Single)temp.Height * num)));
+            Bitmap bitmap = new Bitmap(temp, (Int32)Math.Round(temp.Width * scale), (Int32)Math.Round(temp.Height * scale));
             bitmap.Save("C:\\Users\\Administrator\\Desktop\\新建文件夹\\111new.png");
             temp.Dispose();
             bitmap.Dispose();
@@ -370,9 +370,8 @@ namespace 双层PDFmaker
             CAcroPDDoc cAcroPDDoc = (CAcroPDDoc)Interaction.CreateObject("AcroExch.PDDoc", "");
             cAcroPDDoc.Open(aVDoc);
             cAcroPDDoc.GetNumPages();
-            Object JObject = RuntimeHelpers.GetObjectValue(cAcroPDDoc.GetJSObject());
-            String Name = "addWatermarkFromFile";
-            object[] array5 = new Object[]
+            Object jsObject = cAcroPDDoc.GetJSObject();
+            Object[] arguments = new Object[]
             {
                 imagepath,
                 0,
@@ -391,8 +390,7 @@ namespace 双层PDFmaker
                 0,
                 0.8
             };
-            Object[] array = array5;
-            Boolean[] array2 = new Boolean[]
+            Boolean[] copyBack = new Boolean[]
             {
                 true,
                 false,
@@ -414,12 +412,11 @@ namespace 双层PDFmaker
             // The arguments follow Acrobat JavaScript's addWatermarkFromFile order: path, source
             // page 0, start page 0, end page 1, on top, on screen, on print, horizontal align 0,
             // vertical align 3, offsets 0/0, no percentage, scale 1.0, not fixed print, rotation
-            // 0, opacity 0.8. array2 marks which arguments are copied back after the late-bound
+            // 0, opacity 0.8. copyBack marks which arguments are copied back after the late-bound
             // call, and only the first one (the path) is.
-            NewLateBinding.LateCall(JObject, null, Name, array5, null, null, array2, true);
-            Boolean[] array3 = array2;
-            if (array3[0])
-                imagepath=(String)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(array[0]), typeof(String));
+            NewLateBinding.LateCall(jsObject, null, "addWatermarkFromFile", arguments, null, null, copyBack, true);
+            if (copyBack[0])
+                imagepath = Conversions.ToString(arguments[0]);
             // A save flag of 1 asks for a full save over the same file, not an incremental one.
             cAcroPDDoc.Save(1, aVDoc);
             cAcroPDDoc.Close();
@@ -427,8 +424,6 @@ namespace 双层PDFmaker
             acroApp.Exit();
             cAcroPDDoc = null;
             acroApp = null;
-            acroApp = null;
-            cAcroPDDoc = null;
         }
 
         private void Button24_Click(Object sender, EventArgs e)
@@ -437,7 +432,7 @@ namespace 双层PDFmaker
             CAcroPDDoc aCroPDDoc = (CAcroPDDoc)Interaction.CreateObject("AcroExch.PDDoc", "");
             aCroPDDoc.Open(aVDoc);
             aCroPDDoc.GetNumPages();
-            Object JObject = RuntimeHelpers.GetObjectValue(aCroPDDoc.GetJSObject());
+            Object jsObject = aCroPDDoc.GetJSObject();
             if(!Directory.Exists("C:\\Users\\Administrator\\Desktop\\新建文件夹\\image"))
             {
                 Directory.CreateDirectory("C:\\Users\\Administrator\\Desktop\\新建文件夹\\image");
@@ -445,7 +440,7 @@ namespace 双层PDFmaker
             // The Acrobat JavaScript SaveAs call with the conversion id "com.adobe.acrobat.png"
             // exports the pages as PNG. The target folder is created first because the export
             // writes into it.
-            NewLateBinding.LateCall(JObject, null, "SaveAs", new Object[]
+            NewLateBinding.LateCall(jsObject, null, "SaveAs", new Object[]
             {
                 "C:\\Users\\Administrator\\Desktop\\新建文件夹\\image\\111.png",
                 "com.adobe.acrobat.png"
@@ -462,9 +457,8 @@ namespace 双层PDFmaker
             CAcroPDDoc acroPDDoc = (CAcroPDDoc)Interaction.CreateObject("AcroExch.PDDoc", "");
             acroPDDoc.Open(aVDoc);
             acroPDDoc.GetNumPages();
-            Object JObject = RuntimeHelpers.GetObjectValue(acroPDDoc.GetJSObject());
-            String Name = "addWatermarkFromFile";
-            object[] array5 = new object[]
+            Object jsObject = acroPDDoc.GetJSObject();
+            Object[] arguments = new Object[]
             {
                 imagepath,
                 0,
@@ -483,8 +477,7 @@ namespace 双层PDFmaker
                 0,
                 0.8
             };
-            object[] array = array5;
-            Boolean[] array2 = new Boolean[]
+            Boolean[] copyBack = new Boolean[]
             {
                 true,
                 false,
@@ -505,10 +498,9 @@ namespace 双层PDFmaker
             };
             // This is the same addWatermarkFromFile argument list and copy-back setup as Button18,
             // applied to a page image file.
-            NewLateBinding.LateCall(JObject, null, Name, array5, null, null, array2, true);
-            Boolean[] array3 = array2;
-            if (array3[0])
-                imagepath=(String)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(array[0]), typeof(String));
+            NewLateBinding.LateCall(jsObject, null, "addWatermarkFromFile", arguments, null, null, copyBack, true);
+            if (copyBack[0])
+                imagepath = Conversions.ToString(arguments[0]);
             acroPDDoc.Save(1, aVDoc);
             acroPDDoc.Close();
             acroPDDoc = null;
@@ -543,10 +535,10 @@ namespace 双层PDFmaker
             CheckWaterT.Checked = Operators.CompareString(Module1.GetStrFromINI("sec1", "WaterT", "", Module1.inifile), "True", false) == 0;
             CheckWaterP.Checked = Operators.CompareString(Module1.GetStrFromINI("sec1", "WaterP", "", Module1.inifile), "True", false) == 0;
             CheckBoxFullscreen.Checked = Operators.CompareString(Module1.GetStrFromINI("sec1", "Fullscreen", "", Module1.inifile), "True", false) == 0;
-            String text = Module1.GetStrFromINI("sec1", "ComboBox10_SelectedIndex", "", Module1.inifile);
-            if (Operators.CompareString(text, "", false) != 0)
+            String styleIndex = Module1.GetStrFromINI("sec1", "ComboBox10_SelectedIndex", "", Module1.inifile);
+            if (Operators.CompareString(styleIndex, "", false) != 0)
             {
-                ComboBox10.SelectedIndex = checked((Int32)Math.Round(Conversion.Val(text)));
+                ComboBox10.SelectedIndex = checked((Int32)Math.Round(Conversion.Val(styleIndex)));
             }
             String fwidth = Module1.GetStrFromINI("sec1", "fwidth", "", Module1.inifile);
             String fheight = Module1.GetStrFromINI("sec1", "fheight", "", Module1.inifile);
@@ -619,8 +611,8 @@ namespace 双层PDFmaker
             {
                 // The folder with its trailing backslash plus the file name gives the full path.
                 // Explorer opens it with the file's associated program.
-                String text = Conversions.ToString(Operators.ConcatenateObject(ListBox4.SelectedItem, ListBox1.SelectedItem));
-                Interaction.Shell("explorer.exe \"" + text + "\"", AppWinStyle.NormalFocus, false, -1);
+                String fullPath = Conversions.ToString(Operators.ConcatenateObject(ListBox4.SelectedItem, ListBox1.SelectedItem));
+                Interaction.Shell("explorer.exe \"" + fullPath + "\"", AppWinStyle.NormalFocus, false, -1);
             }
         }
 
@@ -628,9 +620,9 @@ namespace 双层PDFmaker
         {
             if (ListBox1.SelectedItem != null)
             {
-                String text = Conversions.ToString(Operators.ConcatenateObject(ListBox4.SelectedItem, ListBox1.SelectedItem));
+                String fullPath = Conversions.ToString(Operators.ConcatenateObject(ListBox4.SelectedItem, ListBox1.SelectedItem));
                 // The /select switch opens the containing folder with the file highlighted.
-                Interaction.Shell("explorer.exe /select,\"" + text + "\"", AppWinStyle.NormalFocus, false, -1);
+                Interaction.Shell("explorer.exe /select,\"" + fullPath + "\"", AppWinStyle.NormalFocus, false, -1);
             }
         }
 
@@ -670,7 +662,7 @@ namespace 双层PDFmaker
             }
         }
 
-        private void ftu(String f)
+        private void ocrWithAcrobat(String pdfFile)
         {
             AcroApp acroApp = (AcroApp)Interaction.CreateObject("AcroExch.App", "");
             // The about form's checkbox decides whether Acrobat runs visibly while the plugin
@@ -685,13 +677,13 @@ namespace 双层PDFmaker
             }
             AcroAVDoc acroAVDoc = (AcroAVDoc)Interaction.CreateObject("AcroExch.AVDoc", "");
             CAcroPDDoc cAcroPDDoc = (CAcroPDDoc)Interaction.CreateObject("AcroExch.PDDoc", "");
-            cAcroPDDoc.Open(f);
+            cAcroPDDoc.Open(pdfFile);
             acroAVDoc = (AcroAVDoc)cAcroPDDoc.OpenAVDoc("");
             // This runs the plugin's menu command on the document that OpenAVDoc just put on
             // screen. The AVDoc must be open before the menu item is executed.
             acroApp.MenuItemExecute("ADBE:BasicPluginMenu");
             // A save flag of 0 is an incremental save. The relative name "aa.pdf" resolves against
-            // the process's current directory, not next to f.
+            // the process's current directory, not next to pdfFile.
             cAcroPDDoc.Save(0, "aa.pdf");
             // The AVDoc is closed without saving (1), then the PDDoc is closed, and only after
             // that is the application told to close everything and exit.
@@ -706,7 +698,7 @@ namespace 双层PDFmaker
 
         private void Button4_Click(Object sender, EventArgs e)
         {
-            生成双层PDF基于osToolStripMenuItem_Click(RuntimeHelpers.GetObjectValue(sender), e);
+            生成双层PDF基于osToolStripMenuItem_Click(sender, e);
         }
 
         /// <summary>
@@ -817,7 +809,7 @@ namespace 双层PDFmaker
                     }
                     if (Operators.CompareString(Module1.GetStrFromINI("sec1", "Ocrflag", "", Module1.inifile), "True", false) == 0)
                     {
-                        ftu(output);
+                        ocrWithAcrobat(output);
                         WriteLog(fullFileName, "已OCR识别");
                     }
                 }
@@ -895,18 +887,18 @@ namespace 双层PDFmaker
         private void PictureBox5_DragDrop(System.Object sender, DragEventArgs e)
         {
             // Only the first dropped item is used, and any others are ignored.
-            String text = Conversions.ToString(NewLateBinding.LateIndexGet(e.Data.GetData(DataFormats.FileDrop), new Object[]
+            String fileName = Conversions.ToString(NewLateBinding.LateIndexGet(e.Data.GetData(DataFormats.FileDrop), new Object[]
             {
                 0
             }, null));
-            if (System.IO.File.Exists(text))
+            if (System.IO.File.Exists(fileName))
             {
                 // The extension test accepts names ending in png, jpg or jpeg in any letter case.
                 // Image.FromFile keeps the file open for as long as the image lives.
-                if (Strings.InStr(Strings.LCase(Strings.Right(text, 3)), "png", CompareMethod.Binary) > 0 || Strings.InStr(Strings.LCase(Strings.Right(text, 3)), "jpg", CompareMethod.Binary) > 0 || Strings.InStr(Strings.LCase(Strings.Right(text, 4)), "jpeg", CompareMethod.Binary) > 0)
+                if (Strings.InStr(Strings.LCase(Strings.Right(fileName, 3)), "png", CompareMethod.Binary) > 0 || Strings.InStr(Strings.LCase(Strings.Right(fileName, 3)), "jpg", CompareMethod.Binary) > 0 || Strings.InStr(Strings.LCase(Strings.Right(fileName, 4)), "jpeg", CompareMethod.Binary) > 0)
                 {
-                    PictureBox5.Image = Image.FromFile(text);
-                    Wpic = text;
+                    PictureBox5.Image = Image.FromFile(fileName);
+                    Wpic = fileName;
                 }
             }
         }
