@@ -1,6 +1,15 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+using iTextSharp.text;
+using iTextSharp.text.pdf;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
 namespace 双层PDFmaker;
 
-public partial class Form2 : global::System.Windows.Forms.Form
+public partial class Form2 : Form
 {
     /// <summary>
     /// Stamps ComboBox3's text on every page, writing to temp.pdf in the working directory and then
@@ -9,71 +18,67 @@ public partial class Form2 : global::System.Windows.Forms.Form
     /// </summary>
     private void addTextWatermark(string fullFileName)
     {
-        global::iTextSharp.text.pdf.PdfReader pdfReader = default;
-        global::iTextSharp.text.pdf.PdfStamper pdfStamper = default;
-        string text = "temp.pdf";
+        string tempFile = "temp.pdf";
         // Arithmetic here is checked, so a font size from TextBox12 beyond the int range throws an
         // OverflowException instead of wrapping.
         checked
         {
             // Val reads the leading number and yields 0 for non-numeric text, so an empty size box
             // gives a zero font size.
-            int num = (int)System.Math.Round(global::Microsoft.VisualBasic.Conversion.Val((object)TextBox12.Text));
-            pdfReader = new global::iTextSharp.text.pdf.PdfReader(fullFileName);
+            int fontSize = (int)Math.Round(Conversion.Val(TextBox12.Text));
+            PdfReader pdfReader = new PdfReader(fullFileName);
             // Closing the stamper flushes temp.pdf but leaves the FileStream open; it is closed
             // after the stamper to release temp.pdf, and disposed here too when a step throws.
-            using global::System.IO.FileStream fileStream = new global::System.IO.FileStream(text, global::System.IO.FileMode.Create);
-            pdfStamper = new global::iTextSharp.text.pdf.PdfStamper(pdfReader, fileStream);
-            int num2 = pdfReader.NumberOfPages + 1;
+            using FileStream fileStream = new FileStream(tempFile, FileMode.Create);
+            PdfStamper pdfStamper = new PdfStamper(pdfReader, fileStream);
             // The font path is fixed. If the file is absent, CreateFont throws before any page is
             // stamped and the source stays unchanged. Identity-H with embedding lets CJK watermark
             // text render.
-            global::iTextSharp.text.pdf.BaseFont baseFont = global::iTextSharp.text.pdf.BaseFont.CreateFont("C:\\WINDOWS\\Fonts\\STXIHEI.TTF", "Identity-H", embedded: true);
-            global::iTextSharp.text.BaseColor baseColor = new global::iTextSharp.text.BaseColor(Button5.ForeColor);
-            global::iTextSharp.text.pdf.PdfGState pdfGState = new global::iTextSharp.text.pdf.PdfGState();
-            int num3 = num2 - 1;
+            BaseFont baseFont = BaseFont.CreateFont("C:\\WINDOWS\\Fonts\\STXIHEI.TTF", BaseFont.IDENTITY_H, embedded: true);
+            BaseColor baseColor = new BaseColor(Button5.ForeColor);
+            PdfGState pdfGState = new PdfGState();
             // iTextSharp pages are 1-based, so the loop runs 1 through NumberOfPages inclusive.
-            for (int i = 1; i <= num3; i++)
+            for (int i = 1; i <= pdfReader.NumberOfPages; i++)
             {
-                global::iTextSharp.text.pdf.PdfContentByte overContent = pdfStamper.GetOverContent(i);
-                global::iTextSharp.text.Rectangle pageSize = pdfReader.GetPageSize(i);
+                PdfContentByte overContent = pdfStamper.GetOverContent(i);
+                Rectangle pageSize = pdfReader.GetPageSize(i);
                 float width = pageSize.Width;
                 float height = pageSize.Height;
                 // Opacity is read again for each page from the same text; per the hint, 0 to 1
                 // with 1 opaque.
-                pdfGState.FillOpacity = (float)global::Microsoft.VisualBasic.Conversion.Val(TextBoxnOpacity.Text);
+                pdfGState.FillOpacity = (float)Conversion.Val(TextBoxnOpacity.Text);
                 overContent.SetGState(pdfGState);
                 overContent.SetColorFill(baseColor);
-                overContent.SetFontAndSize(baseFont, num);
+                overContent.SetFontAndSize(baseFont, fontSize);
                 // Every branch, including a tiled run with an unlisted position, must reach
                 // EndText to close the BeginText block.
                 overContent.SetTextMatrix(0f, 0f);
                 overContent.BeginText();
-                float num4 = 0f;
-                float num5 = 0f;
+                float x = 0f;
+                float y = 0f;
                 if (CheckBoxFullscreen.Checked)
                 {
                     // Tiling only happens for the centered styles or no selection; corner styles
                     // in fullscreen mode draw nothing on the page.
-                    if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(ComboBox10.SelectedItem, null, TextCompare: false) || global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(ComboBox10.SelectedItem, "文字居中左斜", TextCompare: false) || global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(ComboBox10.SelectedItem, "文字居中右斜", TextCompare: false))
+                    if (Operators.ConditionalCompareObjectEqual(ComboBox10.SelectedItem, null, TextCompare: false) || Operators.ConditionalCompareObjectEqual(ComboBox10.SelectedItem, "文字居中左斜", TextCompare: false) || Operators.ConditionalCompareObjectEqual(ComboBox10.SelectedItem, "文字居中右斜", TextCompare: false))
                     {
                         // Tiles a grid from the page origin. The row step is size times ComboBox1;
                         // the column step is size times character count times ComboBox11. With
                         // size 40, 4 characters and factor 1.5, columns are 240 points apart. A
                         // zero or negative step would never advance, so then nothing is tiled.
-                        double rowStep = global::Microsoft.VisualBasic.Conversion.Val(TextBox12.Text) * global::Microsoft.VisualBasic.Conversion.Val(ComboBox1.Text);
-                        double columnStep = global::Microsoft.VisualBasic.Conversion.Val(TextBox12.Text) * ComboBox3.Text.Length * global::Microsoft.VisualBasic.Conversion.Val(ComboBox11.Text);
-                        while (num4 < width && rowStep > 0.0 && columnStep > 0.0)
+                        double rowStep = Conversion.Val(TextBox12.Text) * Conversion.Val(ComboBox1.Text);
+                        double columnStep = Conversion.Val(TextBox12.Text) * ComboBox3.Text.Length * Conversion.Val(ComboBox11.Text);
+                        while (x < width && rowStep > 0.0 && columnStep > 0.0)
                         {
-                            while (num5 < height)
+                            while (y < height)
                             {
-                                overContent.ShowTextAligned(0, ComboBox3.Text, num4, num5, (float)global::Microsoft.VisualBasic.Conversion.Val(TextBox13.Text));
+                                overContent.ShowTextAligned(PdfContentByte.ALIGN_LEFT, ComboBox3.Text, x, y, (float)Conversion.Val(TextBox13.Text));
 
-                                num5 = (float)(num5 + rowStep);
+                                y = (float)(y + rowStep);
                             }
 
-                            num4 = (float)(num4 + columnStep);
-                            num5 = 0f;
+                            x = (float)(x + columnStep);
+                            y = 0f;
                         }
                     }
 
@@ -81,28 +86,27 @@ public partial class Form2 : global::System.Windows.Forms.Form
                     continue;
                 }
 
-                if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(ComboBox10.SelectedItem, null, TextCompare: false) || global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(ComboBox10.SelectedItem, "文字居中左斜", TextCompare: false) || global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(ComboBox10.SelectedItem, "文字居中右斜", TextCompare: false))
+                if (Operators.ConditionalCompareObjectEqual(ComboBox10.SelectedItem, null, TextCompare: false) || Operators.ConditionalCompareObjectEqual(ComboBox10.SelectedItem, "文字居中左斜", TextCompare: false) || Operators.ConditionalCompareObjectEqual(ComboBox10.SelectedItem, "文字居中右斜", TextCompare: false))
                 {
-                    // Alignment 1 centers the text on the page midpoint, rotated by the angle in
-                    // TextBox13.
-                    overContent.ShowTextAligned(1, ComboBox3.Text, width / 2f, height / 2f, (float)global::Microsoft.VisualBasic.Conversion.Val(TextBox13.Text));
+                    // Centred on the page midpoint, rotated by the angle in TextBox13.
+                    overContent.ShowTextAligned(PdfContentByte.ALIGN_CENTER, ComboBox3.Text, width / 2f, height / 2f, (float)Conversion.Val(TextBox13.Text));
                     overContent.EndText();
                     continue;
                 }
 
-                if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(ComboBox10.SelectedItem, "文字左上角", TextCompare: false))
+                if (Operators.ConditionalCompareObjectEqual(ComboBox10.SelectedItem, "文字左上角", TextCompare: false))
                 {
                     // Placed 10 points in from the left, with the baseline one font size below the
                     // top edge.
-                    overContent.ShowTextAligned(0, ComboBox3.Text, 10f, height - (float)num, (float)global::Microsoft.VisualBasic.Conversion.Val(TextBox13.Text));
+                    overContent.ShowTextAligned(PdfContentByte.ALIGN_LEFT, ComboBox3.Text, 10f, height - fontSize, (float)Conversion.Val(TextBox13.Text));
                     overContent.EndText();
                     continue;
                 }
 
-                if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(ComboBox10.SelectedItem, "文字右下角", TextCompare: false))
+                if (Operators.ConditionalCompareObjectEqual(ComboBox10.SelectedItem, "文字右下角", TextCompare: false))
                 {
                     // Right-aligned. For size 40 and 4 characters, x = width - 40 and y = 25.
-                    overContent.ShowTextAligned(2, ComboBox3.Text, width - (float)(num * global::Microsoft.VisualBasic.Strings.Len(ComboBox3.Text)) / 4f, (float)((double)num / 2.0 + 5.0), (float)global::Microsoft.VisualBasic.Conversion.Val(TextBox13.Text));
+                    overContent.ShowTextAligned(PdfContentByte.ALIGN_RIGHT, ComboBox3.Text, width - fontSize * Strings.Len(ComboBox3.Text) / 4f, (float)(fontSize / 2.0 + 5.0), (float)Conversion.Val(TextBox13.Text));
                 }
 
                 overContent.EndText();
@@ -111,8 +115,8 @@ public partial class Form2 : global::System.Windows.Forms.Form
             pdfStamper.Close();
             fileStream.Close();
             pdfReader.Close();
-            global::System.IO.File.Copy(text, fullFileName, overwrite: true);
-            global::System.IO.File.Delete(text);
+            File.Copy(tempFile, fullFileName, overwrite: true);
+            File.Delete(tempFile);
         }
     }
 
@@ -123,22 +127,22 @@ public partial class Form2 : global::System.Windows.Forms.Form
     /// </summary>
     private void addPicWatermark(string fullFileName)
     {
-        string text = "temp.pdf";
-        global::iTextSharp.text.Image image = global::iTextSharp.text.Image.GetInstance(global::System.IO.File.ReadAllBytes(Wpic));
-        image.ScalePercent((float)(global::Microsoft.VisualBasic.Conversion.Val(TextBoxRatiopic.Text) * 100.0));
-        global::iTextSharp.text.pdf.PdfGState pdfGState = new global::iTextSharp.text.pdf.PdfGState();
-        pdfGState.FillOpacity = (float)global::Microsoft.VisualBasic.Conversion.Val(TextBoxnOpacitypic.Text);
-        global::iTextSharp.text.pdf.PdfReader pdfReader = new global::iTextSharp.text.pdf.PdfReader(fullFileName);
+        string tempFile = "temp.pdf";
+        Image image = Image.GetInstance(File.ReadAllBytes(Wpic));
+        image.ScalePercent((float)(Conversion.Val(TextBoxRatiopic.Text) * 100.0));
+        PdfGState pdfGState = new PdfGState();
+        pdfGState.FillOpacity = (float)Conversion.Val(TextBoxnOpacitypic.Text);
+        PdfReader pdfReader = new PdfReader(fullFileName);
         // As in addTextWatermark, temp.pdf is released even when a step throws.
-        using global::System.IO.FileStream fileStream = new global::System.IO.FileStream(text, global::System.IO.FileMode.Create);
-        global::iTextSharp.text.pdf.PdfStamper pdfStamper = new global::iTextSharp.text.pdf.PdfStamper(pdfReader, fileStream);
+        using FileStream fileStream = new FileStream(tempFile, FileMode.Create);
+        PdfStamper pdfStamper = new PdfStamper(pdfReader, fileStream);
         checked
         {
             for (int i = 1; i <= pdfReader.NumberOfPages; i++)
             {
-                global::iTextSharp.text.pdf.PdfContentByte overContent = pdfStamper.GetOverContent(i);
-                global::iTextSharp.text.Rectangle pageSize = pdfReader.GetPageSize(i);
-                image.SetAbsolutePosition((pageSize.Width - image.ScaledWidth) / 2f + (float)global::Microsoft.VisualBasic.Conversion.Val(TextBoxposix.Text), (pageSize.Height - image.ScaledHeight) / 2f + (float)global::Microsoft.VisualBasic.Conversion.Val(TextBoxposiy.Text));
+                PdfContentByte overContent = pdfStamper.GetOverContent(i);
+                Rectangle pageSize = pdfReader.GetPageSize(i);
+                image.SetAbsolutePosition((pageSize.Width - image.ScaledWidth) / 2f + (float)Conversion.Val(TextBoxposix.Text), (pageSize.Height - image.ScaledHeight) / 2f + (float)Conversion.Val(TextBoxposiy.Text));
                 overContent.SaveState();
                 overContent.SetGState(pdfGState);
                 overContent.AddImage(image);
@@ -149,8 +153,8 @@ public partial class Form2 : global::System.Windows.Forms.Form
         pdfStamper.Close();
         fileStream.Close();
         pdfReader.Close();
-        global::System.IO.File.Copy(text, fullFileName, overwrite: true);
-        global::System.IO.File.Delete(text);
+        File.Copy(tempFile, fullFileName, overwrite: true);
+        File.Delete(tempFile);
     }
 
 
@@ -158,15 +162,15 @@ public partial class Form2 : global::System.Windows.Forms.Form
     /// The button's ForeColor holds the watermark color read by addTextWatermark; cancelling leaves
     /// it unchanged.
     /// </summary>
-    private void Button5_Click(object sender, global::System.EventArgs e)
+    private void Button5_Click(object sender, EventArgs e)
     {
-        if (ColorDialog1.ShowDialog() != global::System.Windows.Forms.DialogResult.Cancel)
+        if (ColorDialog1.ShowDialog() != DialogResult.Cancel)
         {
             Button5.ForeColor = ColorDialog1.Color;
         }
     }
 
-    private void ComboBox10_SelectedIndexChanged(object sender, global::System.EventArgs e)
+    private void ComboBox10_SelectedIndexChanged(object sender, EventArgs e)
     {
         // Skipped while firstopenflag is set, so loading the saved index does not overwrite the
         // size and angle boxes or write the INI again.
@@ -178,95 +182,94 @@ public partial class Form2 : global::System.Windows.Forms.Form
         // Each index presets a preview image, font size and angle. Indexes 0 and 1 use size 100 at
         // 315 and 45 degrees; the rest use 40. Any other index, including -1, only saves the
         // index.
-        int selectedIndex = ComboBox10.SelectedIndex;
-        switch (selectedIndex)
+        switch (ComboBox10.SelectedIndex)
         {
             case 0:
                 {
                     PictureBox4.Image = ImageList1.Images[0];
-                    TextBox12.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(100);
-                    TextBox13.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(315);
+                    TextBox12.Text = Conversions.ToString(100);
+                    TextBox13.Text = Conversions.ToString(315);
                     break;
                 }
 
             case 1:
                 {
                     PictureBox4.Image = ImageList1.Images[1];
-                    TextBox12.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(100);
-                    TextBox13.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(45);
+                    TextBox12.Text = Conversions.ToString(100);
+                    TextBox13.Text = Conversions.ToString(45);
                     break;
                 }
 
             case 2:
                 {
                     PictureBox4.Image = ImageList1.Images[2];
-                    TextBox12.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(40);
-                    TextBox13.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0);
+                    TextBox12.Text = Conversions.ToString(40);
+                    TextBox13.Text = Conversions.ToString(0);
                     break;
                 }
 
             case 3:
                 {
                     PictureBox4.Image = ImageList1.Images[3];
-                    TextBox12.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(40);
-                    TextBox13.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0);
+                    TextBox12.Text = Conversions.ToString(40);
+                    TextBox13.Text = Conversions.ToString(0);
                     break;
                 }
 
             case 4:
                 {
                     PictureBox4.Image = ImageList1.Images[4];
-                    TextBox12.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(40);
-                    TextBox13.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(315);
+                    TextBox12.Text = Conversions.ToString(40);
+                    TextBox13.Text = Conversions.ToString(315);
                     break;
                 }
 
             case 5:
                 {
                     PictureBox4.Image = ImageList1.Images[5];
-                    TextBox12.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(40);
-                    TextBox13.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(45);
+                    TextBox12.Text = Conversions.ToString(40);
+                    TextBox13.Text = Conversions.ToString(45);
                     break;
                 }
         }
 
         // Saved after every change so the choice returns on the next start.
-        global::双层PDFmaker.Module1.WriteStrINI("sec1", "ComboBox10_SelectedIndex", global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ComboBox10.SelectedIndex), global::双层PDFmaker.Module1.inifile);
+        Module1.WriteStrINI("sec1", "ComboBox10_SelectedIndex", Conversions.ToString(ComboBox10.SelectedIndex), Module1.inifile);
     }
 
-    private void TextBoxposix_MouseHover(object sender, global::System.EventArgs e)
+    private void TextBoxposix_MouseHover(object sender, EventArgs e)
     {
         ToolStripStatusLabel1.Text = "水印图片相对于居中位置的偏移尺寸";
     }
 
-    private void Label29_MouseHover(object sender, global::System.EventArgs e)
+    private void Label29_MouseHover(object sender, EventArgs e)
     {
         ToolStripStatusLabel1.Text = "有效范围0-1,1为不透明";
     }
 
-    private void ComboBox11_MouseHover(object sender, global::System.EventArgs e)
+    private void ComboBox11_MouseHover(object sender, EventArgs e)
     {
         ToolStripStatusLabel1.Text = "值越大间距越大";
     }
 
 
-    private void ButtonWWW_Click(object sender, global::System.EventArgs e)
+    private void ButtonWWW_Click(object sender, EventArgs e)
     {
-        _ = global::System.Diagnostics.Process.Start("https://www.vendor.example/PDFmaker.html");
+        Process.Start("https://www.vendor.example/PDFmaker.html");
     }
 
-    private void 访问官网wwwtorsariacomToolStripMenuItem_Click(object sender, global::System.EventArgs e)
+    private void 访问官网wwwtorsariacomToolStripMenuItem_Click(object sender, EventArgs e)
     {
-        _ = global::System.Diagnostics.Process.Start("http://www.vendor.example/PDFmaker.html");
+        Process.Start("http://www.vendor.example/PDFmaker.html");
     }
 
-    private void 查看生成过程日志ToolStripMenuItem_Click(object sender, global::System.EventArgs e)
+    private void 查看生成过程日志ToolStripMenuItem_Click(object sender, EventArgs e)
     {
-        if (global::System.IO.File.Exists("log.txt"))
+        if (File.Exists("log.txt"))
         {
             // Opens log.txt through explorer using a relative path, so it resolves against the
             // current working directory. Nothing happens when the file is absent.
-            _ = global::Microsoft.VisualBasic.Interaction.Shell("explorer.exe log.txt", global::Microsoft.VisualBasic.AppWinStyle.NormalFocus);
+            Interaction.Shell("explorer.exe log.txt", AppWinStyle.NormalFocus);
         }
     }
 }
