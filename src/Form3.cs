@@ -1,18 +1,26 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
+
 namespace 双层PDFmaker;
 
-[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
-public class Form3 : global::System.Windows.Forms.Form
+[DesignerGenerated()]
+public class Form3 : Form
 {
-    private global::System.ComponentModel.IContainer components;
+    private IContainer components;
 
-    [global::System.Runtime.CompilerServices.AccessedThroughProperty("Label1")]
-    private global::System.Windows.Forms.Label _Label1;
+    [AccessedThroughProperty("Label1")]
+    private Label _Label1;
 
-    [global::System.Runtime.CompilerServices.AccessedThroughProperty("Label2")]
-    private global::System.Windows.Forms.Label _Label2;
+    [AccessedThroughProperty("Label2")]
+    private Label _Label2;
 
-    [global::System.Runtime.CompilerServices.AccessedThroughProperty("Timer1")]
-    private global::System.Windows.Forms.Timer _Timer1;
+    [AccessedThroughProperty("Timer1")]
+    private Timer _Timer1;
 
     /// <summary>
     /// The Load handler is attached before InitializeComponent, so Form3_Load starts the timer once
@@ -20,11 +28,11 @@ public class Form3 : global::System.Windows.Forms.Form
     /// </summary>
     public Form3()
     {
-        Load += new global::System.EventHandler(Form3_Load);
+        Load += new EventHandler(Form3_Load);
         InitializeComponent();
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCode()]
+    [DebuggerNonUserCode()]
     protected override void Dispose(bool disposing)
     {
         try
@@ -40,51 +48,51 @@ public class Form3 : global::System.Windows.Forms.Form
         }
     }
 
-    [global::System.Diagnostics.DebuggerStepThrough()]
+    [DebuggerStepThrough()]
     private void InitializeComponent()
     {
-        components = new global::System.ComponentModel.Container();
-        global::System.ComponentModel.ComponentResourceManager component = new global::System.ComponentModel.ComponentResourceManager(typeof(global::双层PDFmaker.Form3));
-        Label1 = new global::System.Windows.Forms.Label();
-        Label2 = new global::System.Windows.Forms.Label();
-        Timer1 = new global::System.Windows.Forms.Timer(components);
+        components = new Container();
+        ComponentResourceManager component = new ComponentResourceManager(typeof(Form3));
+        Label1 = new Label();
+        Label2 = new Label();
+        Timer1 = new Timer(components);
         SuspendLayout();
         Label1.AutoSize = true;
-        Label1.Font = new global::System.Drawing.Font("宋体", 12f);
-        Label1.Location = new global::System.Drawing.Point(79, 76);
+        Label1.Font = new Font("宋体", 12f);
+        Label1.Location = new Point(79, 76);
         Label1.Name = "Label1";
-        Label1.Size = new global::System.Drawing.Size(160, 16);
+        Label1.Size = new Size(160, 16);
         Label1.TabIndex = 0;
         Label1.Text = "正在处理，请稍候...";
         Label2.AutoSize = true;
-        Label2.Font = new global::System.Drawing.Font("宋体", 12f);
-        Label2.Location = new global::System.Drawing.Point(320, 247);
+        Label2.Font = new Font("宋体", 12f);
+        Label2.Location = new Point(320, 247);
         Label2.Name = "Label2";
-        Label2.Size = new global::System.Drawing.Size(16, 16);
+        Label2.Size = new Size(16, 16);
         Label2.TabIndex = 2;
         Label2.Text = "s";
         Timer1.Interval = 1000;
-        AutoScaleDimensions = new global::System.Drawing.SizeF(6f, 12f);
-        AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
-        ClientSize = new global::System.Drawing.Size(334, 177);
+        AutoScaleDimensions = new SizeF(6f, 12f);
+        AutoScaleMode = AutoScaleMode.Font;
+        ClientSize = new Size(334, 177);
         Controls.Add(Label2);
         Controls.Add(Label1);
-        FormBorderStyle = global::System.Windows.Forms.FormBorderStyle.FixedToolWindow;
-        Icon = ((global::System.Drawing.Icon)(component.GetObject("$this.Icon")));
+        FormBorderStyle = FormBorderStyle.FixedToolWindow;
+        Icon = ((Icon)(component.GetObject("$this.Icon")));
         Name = "Form3";
-        StartPosition = global::System.Windows.Forms.FormStartPosition.CenterScreen;
+        StartPosition = FormStartPosition.CenterScreen;
         ResumeLayout(false);
         PerformLayout();
     }
 
-    internal virtual global::System.Windows.Forms.Label Label1
+    internal virtual Label Label1
     {
         get
         {
             return _Label1;
         }
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
             _Label1 = value;
@@ -92,14 +100,14 @@ public class Form3 : global::System.Windows.Forms.Form
     }
 
 
-    internal virtual global::System.Windows.Forms.Label Label2
+    internal virtual Label Label2
     {
         get
         {
             return _Label2;
         }
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
             _Label2 = value;
@@ -107,7 +115,7 @@ public class Form3 : global::System.Windows.Forms.Form
     }
 
 
-    internal virtual global::System.Windows.Forms.Timer Timer1
+    internal virtual Timer Timer1
     {
         get
         {
@@ -116,11 +124,11 @@ public class Form3 : global::System.Windows.Forms.Form
 
         // Assigning Timer1 moves the Tick handler from the old timer to the new one, so swapping
         // the timer never leaves Timer1_Tick wired to two timers or to none.
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            global::System.EventHandler value2 = Timer1_Tick;
-            global::System.Windows.Forms.Timer timer = _Timer1;
+            EventHandler value2 = Timer1_Tick;
+            Timer timer = _Timer1;
             if (timer != null)
             {
                 timer.Tick -= value2;
@@ -140,9 +148,9 @@ public class Form3 : global::System.Windows.Forms.Form
     /// is never set, the window stays open. The completion text is set just before Close, so it may
     /// never be seen.
     /// </summary>
-    private void Timer1_Tick(object sender, global::System.EventArgs e)
+    private void Timer1_Tick(object sender, EventArgs e)
     {
-        if (global::双层PDFmaker.Module1.finishflag)
+        if (Module1.finishflag)
         {
             Timer1.Enabled = false;
             Label1.Text = "转换完成!";
@@ -150,7 +158,7 @@ public class Form3 : global::System.Windows.Forms.Form
         }
     }
 
-    private void Form3_Load(object sender, global::System.EventArgs e)
+    private void Form3_Load(object sender, EventArgs e)
     {
         // The timer is disabled by default and polling starts only when the form loads.
         Timer1.Enabled = true;
