@@ -32,12 +32,12 @@ namespace 双层PDFmaker
 		public Bitmap newbmp;
 		private int m_radius;
 		private int[] gaussMatrix;
-		private int nuclear;
+		private int kernelSum;
 
 		public gaoshiBLUR()
 		{
 			m_radius = 5;
-			nuclear = 0;
+			kernelSum = 0;
 		}
 
 		public int Radius
@@ -58,8 +58,8 @@ namespace 双层PDFmaker
 
 		public void MaskShadow(Bitmap bmp)
 		{
-			// nuclear stays 0 until a matrix is built, so the first call builds it lazily.
-			if (nuclear == 0)
+			// kernelSum stays 0 until a matrix is built, so the first call builds it lazily.
+			if (kernelSum == 0)
 			{
 				MakeGaussMatrix();
 			}
@@ -71,7 +71,7 @@ namespace 双层PDFmaker
 			BitmapData sourceData = bitmap.LockBits(rect, ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
 			// Pixel count comes from Stride, not Width; for 32bpp the stride equals Width*4, so a
 			// 100x50 image gives (50*400-1)/4 rounded = 5000 slots.
-			int pixelCount = checked((int)Math.Round((double)(bmp.Height * targetData.Stride - 1) / 4.0));
+			int pixelCount = checked((int)Math.Round((bmp.Height * targetData.Stride - 1) / 4.0));
 			// Each array has one spare slot because the loops below run inclusive up to
 			// pixelCount.
 			int[] output = new int[checked(pixelCount + 1)];
@@ -79,7 +79,7 @@ namespace 双层PDFmaker
 			rgbA[] sourcePixels = new rgbA[checked(pixelCount + 1)];
 			rgbA[] blurredPixels = new rgbA[checked(pixelCount + 1)];
 			Marshal.Copy(sourceData.Scan0, input, 0, pixelCount);
-			long lastIndex = (long)pixelCount;
+			long lastIndex = pixelCount;
 			long width;
 			long x;
 			long y;
@@ -91,10 +91,10 @@ namespace 双层PDFmaker
 			long sampleX;
 			long sampleY;
 			// Kernel length is (2r+1)^2; with the default radius 5 that is 121 weights.
-			int kernelLength = checked((int)Math.Round(Math.Pow((double)(Radius * 2 + 1), 2.0)));
+			int kernelLength = checked((int)Math.Round(Math.Pow(Radius * 2 + 1, 2.0)));
 			int kernelSize = checked(Radius * 2 + 1);
-			width = (long)bmp.Width;
-			height = (long)bmp.Height;
+			width = bmp.Width;
+			height = bmp.Height;
 			long index = 0L;
 			while (index <= lastIndex)
 			{
@@ -107,19 +107,18 @@ namespace 双层PDFmaker
 			index = 0L;
 			while (index <= lastIndex)
 			{
-				y = (long)Conversion.Int((double)index / (double)width);
+				y = (long)Conversion.Int((double)index / width);
 				x = checked(index - y * width);
 				double sumR = 0.0;
 				double sumG = 0.0;
 				double sumB = 0.0;
 				double sumA = 0.0;
-				long lastKernelIndex = (long)kernelLength;
 				kernelIndex = 0L;
 				// Inclusive bound also reads gaussMatrix[kernelLength], the extra zero slot
 				// MakeGaussMatrix allocates, so it adds nothing.
-				while (kernelIndex <= lastKernelIndex)
+				while (kernelIndex <= kernelLength)
 				{
-					kernelRow = (long)Conversion.Int((double)kernelIndex / (double)kernelSize);
+					kernelRow = (long)Conversion.Int((double)kernelIndex / kernelSize);
 					kernelCol = checked(kernelIndex - kernelRow * kernelSize);
 					kernelRow = checked(kernelRow - Radius);
 					kernelCol = checked(kernelCol - Radius);
@@ -139,12 +138,12 @@ namespace 双层PDFmaker
 						sampleIndex = checked(sampleIndex + sampleX);
 					}
 					// Weights were stored as integers scaled by 1000; dividing by their total,
-					// nuclear, makes them sum to 1, so a flat colour stays the same.
-					double weight = (double)gaussMatrix[checked((int)kernelIndex)] / (double)nuclear;
-					sumR += (double)sourcePixels[checked((int)sampleIndex)].R * weight;
-					sumG += (double)sourcePixels[checked((int)sampleIndex)].G * weight;
-					sumB += (double)sourcePixels[checked((int)sampleIndex)].B * weight;
-					sumA += (double)sourcePixels[checked((int)sampleIndex)].A * weight;
+					// kernelSum, makes them sum to 1, so a flat colour stays the same.
+					double weight = (double)gaussMatrix[checked((int)kernelIndex)] / kernelSum;
+					sumR += sourcePixels[checked((int)sampleIndex)].R * weight;
+					sumG += sourcePixels[checked((int)sampleIndex)].G * weight;
+					sumB += sourcePixels[checked((int)sampleIndex)].B * weight;
+					sumA += sourcePixels[checked((int)sampleIndex)].A * weight;
 					kernelIndex = checked(kernelIndex + 1L);
 				}
 				// Sums are clamped at 255 because floating-point rounding can pass it by a hair.
@@ -169,28 +168,25 @@ namespace 双层PDFmaker
 		{
 			// Sigma is half the radius; a zero radius would divide by zero, so a small sigma is
 			// used instead.
-			double sigma = (double)Radius / 2.0;
+			double sigma = Radius / 2.0;
 			if (sigma == 0.0)
 			{
 				sigma = 0.1;
 			}
 			int size = checked(Radius * 2 + 1);
 			int position = 0;
-			nuclear = 0;
+			kernelSum = 0;
 			gaussMatrix = new int[checked(size * size + 1)];
-			int start = 0 - Radius;
-			int radius = Radius;
 			checked
 			{
 				int j;
-				for (int i = start; i <= radius; i++)
+				for (int i = -Radius; i <= Radius; i++)
 				{
-					j = 0 - Radius;
-					int end = Radius;
-					while (j <= end)
+					j = -Radius;
+					while (j <= Radius)
 					{
-						gaussMatrix[position] = (int)Math.Round(Math.Exp((double)(0 - (i * i + j * j)) / (2.0 * sigma * sigma)) / (6.2831853071795862 * sigma * sigma) * 1000.0);
-						nuclear += gaussMatrix[position];
+						gaussMatrix[position] = (int)Math.Round(Math.Exp(-(i * i + j * j) / (2.0 * sigma * sigma)) / (2.0 * Math.PI * sigma * sigma) * 1000.0);
+						kernelSum += gaussMatrix[position];
 						position++;
 						j++;
 					}
