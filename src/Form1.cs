@@ -98,8 +98,7 @@ namespace 双层PDFmaker
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				MessageBox.Show(ex2.Message);
+				MessageBox.Show(ex.Message);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -109,15 +108,13 @@ namespace 双层PDFmaker
 			try
 			{
 				PrintDocument1.DefaultPageSettings = new System.Drawing.Printing.PageSettings();
-				string text = RichTextBox1.Text;
 				PrintPreviewDialog1.Document = PrintDocument1;
 				PrintPreviewDialog1.ShowDialog();
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				MessageBox.Show(ex2.Message);
+				MessageBox.Show(ex.Message);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -157,7 +154,7 @@ namespace 双层PDFmaker
 				return;
 			}
 			Color pixel = ((Bitmap)PictureBox1.Image).GetPixel(e.X, e.Y);
-			TextBox1.Text = Conversions.ToString(Conversion.Val((object)pixel.R));
+			TextBox1.Text = Conversions.ToString(Conversion.Val(pixel.R));
 			TextBox2.Text = pixel.G.ToString();
 			TextBox3.Text = pixel.B.ToString();
 		}
@@ -194,20 +191,18 @@ namespace 双层PDFmaker
 				return;
 			}
 			uint whiteCount = 0u;
-			uint lastX = checked((uint)(unchecked((long)newImageW) - 1L));
-			for (uint x = 0u; x <= lastX; x = checked(x + 1u))
+			for (uint x = 0u; x < newImageW; x++)
 			{
-				uint lastY = checked((uint)(unchecked((long)newImageH) - 1L));
-				for (uint y = 0u; y <= lastY; y = checked(y + 1u))
+				for (uint y = 0u; y < newImageH; y++)
 				{
 					Color pixel = checked(((Bitmap)newImage).GetPixel((int)x, (int)y));
-					if (unchecked(Conversion.Val((object)pixel.R) > 250.0) & unchecked(Conversion.Val((object)pixel.G) > 250.0) & unchecked(Conversion.Val((object)pixel.B) > 250.0))
+					if (Conversion.Val(pixel.R) > 250.0 & Conversion.Val(pixel.G) > 250.0 & Conversion.Val(pixel.B) > 250.0)
 					{
-						whiteCount = checked((uint)(unchecked((long)whiteCount) + 1L));
+						whiteCount++;
 					}
 				}
 			}
-			float ratio = unchecked((float)((double)whiteCount / (double)checked(newImageW * newImageH)));
+			float ratio = (float)((double)whiteCount / checked(newImageW * newImageH));
 			TextBox3.Text = Conversions.ToString(ratio);
 		}
 
@@ -224,10 +219,7 @@ namespace 双层PDFmaker
 				for (int j = 0; j <= lastY; j = checked(j + 1))
 				{
 					Color pixel = source.GetPixel(i, j);
-					int r = pixel.R;
-					int g = pixel.G;
-					int b = pixel.B;
-					int gray = checked((int)Math.Round(0.7 * r + 0.2 * (double)g + 0.1 * (double)b));
+					int gray = checked((int)Math.Round(0.7 * pixel.R + 0.2 * pixel.G + 0.1 * pixel.B));
 					result.SetPixel(i, j, Color.FromArgb(gray, gray, gray));
 				}
 			}
@@ -242,10 +234,10 @@ namespace 双层PDFmaker
 				return;
 			}
 			Bitmap bitmap = (Bitmap)PictureBox1.Image.Clone();
-			gaoshiBLUR gaoshiBLUR = new gaoshiBLUR();
-			gaoshiBLUR.Radius = Convert.ToInt32(NumericUpDown1.Value);
-			gaoshiBLUR.MaskShadow(bitmap);
-			PictureBox2.Image = (Image)gaoshiBLUR.newbmp.Clone();
+			gaoshiBLUR blur = new gaoshiBLUR();
+			blur.Radius = Convert.ToInt32(NumericUpDown1.Value);
+			blur.MaskShadow(bitmap);
+			PictureBox2.Image = (Image)blur.newbmp.Clone();
 		}
 
 		[DebuggerNonUserCode()]
